@@ -2,11 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 
-using fs08.Altalanos;
-using fs08.Bongeszo;
-using fs08.Adatbazis;
-using fs08.GridKomponens;
-using fs08.NevSorForGrid;
 using zalvivik.Komponensek;
 
 namespace zalvivik

@@ -6,8 +6,6 @@ using System.Data.SqlClient;
 
 using System.Data;
 
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 
 namespace zalvivik
 {

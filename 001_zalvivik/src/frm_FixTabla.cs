@@ -13,7 +13,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
 using zalvivik.Komponensek;
-using zalvivik.Programozok;
 using zalvivik.Tablak;
 using zalvivik.Ellenorzes;
 using System.Resources;

@@ -15,7 +15,6 @@ using System.Windows.Forms;
 using zalvivik.Komponensek;
 using zalvivik.Tablak;
 using zalvivik.Nyomtatas;
-using zalvivik.Adatlap;
 using zalvivik.Ellenorzes;
 
 namespace zalvivik

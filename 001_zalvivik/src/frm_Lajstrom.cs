@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using zalvivik.Komponensek;
-using zalvivik.Kozos;
 using zalvivik.Tablak;
 using zalvivik.Nyomtatas;
 

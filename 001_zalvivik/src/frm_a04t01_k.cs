@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 
 
 namespace zalvivik
@@ -170,6 +168,13 @@ namespace zalvivik
             l_id = lapkod;
             s_id = sorszam;
             InitializeComponent();
+            aa = (s, e) => s2_AdatEngedelyezettChanged?.Invoke(s, e);
+            ab = (s, e) => s1o01EngedelyezettChanged?.Invoke(s, e);
+            ac = (s, e) => s2o01EngedelyezettChanged?.Invoke(s, e);
+            ad = (s, e) => s1o04EngedelyezettChanged?.Invoke(s, e);
+            ae = (s, e) => s2o04EngedelyezettChanged?.Invoke(s, e);
+            af = (s, e) => s1o16o21EngedelyezettChanged?.Invoke(s, e);
+            ag = (s, e) => s2o16o21EngedelyezettChanged?.Invoke(s, e);
         }
 
         protected override void Dispose(bool disposing)

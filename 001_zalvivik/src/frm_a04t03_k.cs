@@ -1060,7 +1060,7 @@ namespace zalvivik
         {
             // The intake choice decides whether the master's (o07) and undivided training (o08)
             // counts apply; a value of 0 locks both boxes.
-            int MesterkepzesEng = PrgParameterek.MesterkepzesEng;
+            bool MesterkepzesEng = PrgParameterek.MesterkepzesEng;
             if (!mostLoad)
             {
                 adatmodosult = true;

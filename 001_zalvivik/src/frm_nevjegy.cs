@@ -8,7 +8,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using zalvivik.Ellenorzes;
-using zalvivik.Standardok;
 
 namespace zalvivik
 {
@@ -231,8 +230,8 @@ namespace zalvivik
 		{
 			// Each label starts with its own name as placeholder text, and these assignments
 			// replace it before the dialog first appears.
-			lbl_prg_neve.Text = Standardok.Altalanos.PrgNev;
-			lbl_prgverzio.Text = Standardok.Altalanos.PrgVer;
+			lbl_prg_neve.Text = Altalanos.PrgNev;
+			lbl_prgverzio.Text = Altalanos.PrgVer;
 			lbl_wtbver.Text = PrgParameterek.Ver_wtb;
 			
 		}

@@ -763,7 +763,8 @@ namespace zalvivik
 
             e.Cancel = !mentes;
             base.OnClosing(e);
-            e.Cancel = Altalanos.GyerekUrlapNyitva(Tabla.Int_id, Tabla.L_id, (frm_Fomenu)MdiParent);
+            if (!e.Cancel)
+                e.Cancel = Altalanos.GyerekUrlapNyitva(Tabla.Int_id, Tabla.L_id, (frm_Fomenu)MdiParent);
 
         }
 

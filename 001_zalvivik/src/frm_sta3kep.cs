@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Resources;
 
 using zalvivik.Komponensek;
-using zalvivik.Adatbazis;
 using zalvivik.Tablak;
 using zalvivik.Ellenorzes;
 

@@ -11,6 +11,7 @@ using System;
 using System.Data.OleDb;
 using System.IO;
 using System.Windows.Forms;
+using zalvivik.Komponensek;
 
 namespace FS08_Bovito
 {

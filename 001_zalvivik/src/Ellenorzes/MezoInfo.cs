@@ -12,6 +12,7 @@ namespace zalvivik.Ellenorzes
         public string MezoLeiras;
         public bool IdeiglenesenTiltott;
         public Int16 VizsgCsoport;
+        public string TablaNev;
 
 
         public   MezoInfo(bool engedelyezett, bool kotelezo, Int16 tipus, int minErtek, int maxErtek, string mezoLeiras, bool ideiglenesenTiltott, Int16 vizsgCsoport)
@@ -24,6 +25,7 @@ namespace zalvivik.Ellenorzes
             this.MezoLeiras = mezoLeiras;
             this.IdeiglenesenTiltott = ideiglenesenTiltott;
             this.VizsgCsoport = vizsgCsoport;
+            this.TablaNev = null;
         }
 
         public MezoInfo(bool engedelyezett, bool kotelezo, Int16 tipus, int minErtek, int maxErtek, string mezoLeiras)
@@ -36,6 +38,7 @@ namespace zalvivik.Ellenorzes
             this.MezoLeiras = mezoLeiras;
             this.IdeiglenesenTiltott = false;
             this.VizsgCsoport = -1;
+            this.TablaNev = null;
         }
     }
 

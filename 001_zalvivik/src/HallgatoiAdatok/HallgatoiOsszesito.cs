@@ -62,7 +62,7 @@ namespace zalvivik.HallgatoiAdatok
             }
 
             //Gumi összesítés a végén összesíti ezeket a táblákat
-            if (!reszFolyamat) u(null, null);
+            if (!reszFolyamat) MuveletVege(null, null);
         }
 
         private int UjSorID(string tabla, DB db, int lapID)

@@ -8,7 +8,7 @@ namespace zalvivik.HallgatoiAdatok
 {
 	public class frm_Hallgatoi_Vegzettseg : zalvivik.Komponensek.Frm_Alap
 	{
-		public event zalvivik.SubFormBezarasEsemenyKezelo AdatAtadas;
+		public event SubFormBezarasEsemenyKezelo AdatAtadas;
 
 		#region Belső változók
 

@@ -21,7 +21,7 @@ namespace zalvivik.Nyomtatas
         public prt_FixTabla()
         {
         }
-        public prt_FixTabla(zalvivik.Nyomtatas.frm_FixTabla frm)
+        public prt_FixTabla(zalvivik.frm_FixTabla frm)
         {
             this._frm = frm;
             nagyitas=_frm.NyomtatasiNagyitas;

@@ -328,7 +328,7 @@ namespace zalvivik.Tablak
             {
                 folyParam.FolyamatLeiras = "Adatok összegyűjtése folyamatban.";
                 DataSet inDs = new DataSet();
-                string xmlFileLetezik = fajlNevXML;
+                string xmlFileLetezik = eleresiUt + "\\" + fajlNevXML;
                 FileStream fs = null;
                 XmlTextReader xtr = null;
                 fs = new FileStream(xmlFileLetezik, FileMode.Open, FileAccess.Read);
@@ -689,7 +689,7 @@ namespace zalvivik.Tablak
                 openFileDialog.ValidateNames = true;
                 if (openFileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    int pos = openFileDialog.FileName.LastIndexOfAny("\\".ToCharArray());
+                    int pos = openFileDialog.FileName.LastIndexOfAny("\\/".ToCharArray());
                     fa.EleresiUt = openFileDialog.FileName.Substring(0, pos);
                     fa.FajlNev = openFileDialog.FileName.Substring(pos + 1);
                     pos = fa.FajlNev.LastIndexOfAny(".".ToCharArray());

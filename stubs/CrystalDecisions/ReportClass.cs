@@ -1,0 +1,73 @@
+/*
+ * Stand-in for the report engine's ReportClass (not rebuilt here). The project's report classes
+ * prt_* derive from it; it keeps the parameters and the data handed to it and prints, through a
+ * PrintDocument on the default printer, the report's name, its parameters and every row of its data.
+ */
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Drawing.Printing;
+
+namespace CrystalDecisions.CrystalReports.Engine
+{
+	public class ReportClass
+	{
+		private readonly List<KeyValuePair<string, object>> parameterek = new List<KeyValuePair<string, object>>();
+		private DataTable adatok;
+		private List<string> sorok;
+		private int sorIndex;
+
+		public virtual void SetParameterValue(string name, object val)
+		{
+			parameterek.RemoveAll(p => p.Key == name);
+			parameterek.Add(new KeyValuePair<string, object>(name, val));
+		}
+
+		public virtual void SetDataSource(DataTable dataTable)
+		{
+			adatok = dataTable;
+		}
+
+		public virtual void PrintToPrinter(int nCopies, bool collated, int startPageN, int endPageN)
+		{
+			sorok = new List<string>();
+			sorok.Add(GetType().Name);
+			foreach (KeyValuePair<string, object> p in parameterek)
+				sorok.Add(p.Key + ": " + p.Value);
+			if (adatok != null)
+			{
+				List<string> nevek = new List<string>();
+				foreach (DataColumn c in adatok.Columns)
+					nevek.Add(c.ColumnName);
+				sorok.Add(string.Join(" | ", nevek.ToArray()));
+				foreach (DataRow r in adatok.Rows)
+					if (r.RowState != DataRowState.Deleted)
+						sorok.Add(string.Join(" | ", Array.ConvertAll(r.ItemArray, o => Convert.ToString(o))));
+			}
+			PrintDocument pd = new PrintDocument();
+			pd.DocumentName = GetType().Name;
+			pd.PrinterSettings.Copies = (short)Math.Max(1, nCopies);
+			sorIndex = 0;
+			pd.PrintPage += Oldal;
+			pd.Print();
+		}
+
+		private void Oldal(object sender, PrintPageEventArgs e)
+		{
+			using (Font betu = new Font(FontFamily.GenericSansSerif, 8))
+			{
+				float y = e.MarginBounds.Top;
+				float magassag = betu.GetHeight(e.Graphics);
+				RectangleF hely = new RectangleF(e.MarginBounds.Left, 0, e.MarginBounds.Width, magassag);
+				while (sorIndex < sorok.Count && y + magassag <= e.MarginBounds.Bottom)
+				{
+					hely.Y = y;
+					e.Graphics.DrawString(sorok[sorIndex++], betu, Brushes.Black, hely);
+					y += magassag;
+				}
+			}
+			e.HasMorePages = sorIndex < sorok.Count;
+		}
+	}
+}
