@@ -32,7 +32,7 @@ CREATE TABLE def_Tablak (
 	NyomtatasiPozicio INT NOT NULL DEFAULT 1,
 	NyomtatasiNagyitas REAL NOT NULL DEFAULT 1,
 	OszlopSzelesseg INT NOT NULL DEFAULT 50,
-	SorMagassag INT NOT NULL DEFAULT 20,
+	SorMagassag INT NOT NULL DEFAULT 17,
 	oldalGridOszlopSzelesseg INT NOT NULL DEFAULT 60,
 	fejGridSorMagassag INT NOT NULL DEFAULT 30,
 	OsszSorrend INT NOT NULL DEFAULT 0

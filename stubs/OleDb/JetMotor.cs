@@ -71,37 +71,58 @@ namespace System.Data.OleDb
 
 		internal static int NemLekerdezes(OleDbCommand c)
 		{
-			using (SqliteCommand sc = Elokeszit(c))
+			try
 			{
-				if (sc == null) return 0;
-				try
+				using (SqliteCommand sc = Elokeszit(c))
 				{
-					return sc.ExecuteNonQuery();
+					if (sc == null) return 0;
+					try
+					{
+						return sc.ExecuteNonQuery();
+					}
+					catch (SqliteException e)
+					{
+						throw Hiba(e, sc.CommandText);
+					}
 				}
-				catch (SqliteException e)
-				{
-					throw Hiba(e, sc.CommandText);
-				}
+			}
+			finally
+			{
+				c.Connection.Belyegez();
 			}
 		}
 
 		internal static object Skalar(OleDbCommand c)
 		{
-			using (SqliteCommand sc = Elokeszit(c))
+			try
 			{
-				if (sc == null) return null;
-				JetEredmeny e = Olvas(sc, 1);
-				if (e.Sorok.Count == 0 || e.Nevek.Length == 0) return null;
-				return e.Sorok[0][0];
+				using (SqliteCommand sc = Elokeszit(c))
+				{
+					if (sc == null) return null;
+					JetEredmeny e = Olvas(sc, 1);
+					if (e.Sorok.Count == 0 || e.Nevek.Length == 0) return null;
+					return e.Sorok[0][0];
+				}
+			}
+			finally
+			{
+				c.Connection.Belyegez();
 			}
 		}
 
 		internal static JetEredmeny Lekerdezes(OleDbCommand c)
 		{
-			using (SqliteCommand sc = Elokeszit(c))
+			try
 			{
-				if (sc == null) return new JetEredmeny { Nevek = new string[0], Tipusok = new Type[0] };
-				return Olvas(sc, -1);
+				using (SqliteCommand sc = Elokeszit(c))
+				{
+					if (sc == null) return new JetEredmeny { Nevek = new string[0], Tipusok = new Type[0] };
+					return Olvas(sc, -1);
+				}
+			}
+			finally
+			{
+				c.Connection.Belyegez();
 			}
 		}
 
@@ -160,6 +181,10 @@ namespace System.Data.OleDb
 				catch (SqliteException e)
 				{
 					throw Hiba(e, sql);
+				}
+				finally
+				{
+					k.Belyegez();
 				}
 			}
 		}

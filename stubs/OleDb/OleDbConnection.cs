@@ -6,6 +6,7 @@
  * password against the one the file holds in table __jet (no row: any password is taken).
  */
 using System;
+using System.Collections.Generic;
 using System.IO;
 using Mono.Data.Sqlite;
 
@@ -16,6 +17,9 @@ namespace System.Data.OleDb
 		private string kapcsolatSzoveg = string.Empty;
 		internal SqliteConnection Sqlite;
 		internal OleDbTransaction Tranzakcio;
+		private string utvonal;
+		/// <summary>Size and time of each file as this process last left it (see Belyegez).</summary>
+		private static readonly Dictionary<string, string> belyegek = new Dictionary<string, string>();
 
 		public OleDbConnection()
 		{
@@ -49,11 +53,19 @@ namespace System.Data.OleDb
 			string fajl = Fajl(DataSource);
 			if (fajl == null)
 				throw new OleDbException("Could not find file '" + DataSource + "'.", OleDbException.Altalanos);
+			lock (belyegek)
+			{
+				// a pooled handle may still point to a file that has since been replaced
+				string regi;
+				if (belyegek.TryGetValue(fajl, out regi) && regi != Belyeg(fajl))
+					SqliteConnection.ClearAllPools();
+			}
 			SqliteConnection sc = new SqliteConnection("Data Source=" + fajl + ";FailIfMissing=True;Pooling=True");
 			try
 			{
 				sc.Open();
 				Sqlite = sc;
+				utvonal = fajl;
 				JetMotor.Parancs(this, "PRAGMA busy_timeout=30000");
 				object jelszo = JetMotor.Jelszo(this);
 				string megadott = Ertek("Jet OLEDB:Database Password") ?? string.Empty;
@@ -75,6 +87,7 @@ namespace System.Data.OleDb
 			SqliteConnection sc = Sqlite;
 			Sqlite = null;
 			sc.Dispose();
+			Belyegez();
 		}
 
 		public void Dispose()
@@ -91,6 +104,23 @@ namespace System.Data.OleDb
 			OleDbTransaction t = new OleDbTransaction(this);
 			Tranzakcio = t;
 			return t;
+		}
+
+		/// <summary>
+		/// Notes the file's size and write time after this process used it. Open compares them and
+		/// drops the pooled SQLite handles when the file was changed or replaced from outside.
+		/// </summary>
+		internal void Belyegez()
+		{
+			if (utvonal == null) return;
+			lock (belyegek)
+				belyegek[utvonal] = Belyeg(utvonal);
+		}
+
+		private static string Belyeg(string fajl)
+		{
+			FileInfo fi = new FileInfo(fajl);
+			return fi.Exists ? fi.Length + ":" + fi.LastWriteTimeUtc.Ticks : "";
 		}
 
 		/// <summary>Value of a connection string key, or null.</summary>

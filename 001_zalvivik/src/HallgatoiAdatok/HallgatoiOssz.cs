@@ -220,23 +220,26 @@ namespace zalvivik.HallgatoiAdatok
         private const string oklevelesForras = "(HallgatoVegzettsegek AS h LEFT JOIN Szakok AS sz ON h.vegz1_VegzKod = sz.Sorszam) LEFT JOIN KepzesSzintek AS ksz ON sz.KepzesSzint = ksz.RovNev";
         private const string oklevelesLap = "h.Int_Id=? AND h.KepzHelyAzon=? AND h.vegz1_TagozatAzon=?";
         // Szakos hallgató, ill. doktorandusz (tudományág) - a kettő közül pontosan az egyik van kitöltve
-        private const string szakosHallgato = "h.szak1_SzakKod>0";
-        private const string doktorandusz = "h.tud_AgKod>0";
+        private const string szakosHallgato = "h.szak1_SzakKod<>-1";
+        private const string doktorandusz = "h.tud_AgKod<>-1";
         // Nő
         private const string noHallgato = "h.Neme=2";
         // Újbelépő (az első szakon, ill. a doktori képzésben)
         private const string ujbelepoSzak = "h.szak1_UjbelepoISCED=1";
         private const string ujbelepoTud = "h.tud_UjbelepoISCED=1";
-        // 2006. szeptembertől felvett (osztott képzés, _u táblák; a többi az osztatlan, _e táblák)
-        private const string osztottSzak = "h.szak1_Ev>=2006";
-        private const string osztottTud = "h.tud_Ev>=2006";
-        // Külföldi állampolgár, ill. ebből állandó lakhelye külföldön van
-        private const string kulfoldi = "h.Kulfoldi1>0 AND h.Kulfoldi1<>348";
-        private const string kulfoldiAllando = "h.Kulfoldi1>0 AND h.Kulfoldi1<>348 AND h.LakhelyOrszag>0 AND h.LakhelyOrszag<>348";
-        // Államilag támogatott, első évfolyamos, ill. átsorolt (az első szakon)
+        // 2006. szeptembertől felvett (osztott képzés, _u táblák; a többi az osztatlan, _e táblák),
+        // mint az a04t01.o01 és az a04t02.o03 oszlopban
+        private const string osztott = "h.ElsoBeirEv>=2006";
+        // Külföldi állampolgár, ill. ebből állandó magyarországi lakhelyű (348 = Magyarország)
+        private const string kulfoldi = "h.Kulfoldi1 NOT IN (348, -1)";
+        private const string kulfoldiAllando = "h.Kulfoldi1 NOT IN (348, -1) AND h.LakhelyOrszag=348";
+        // Államilag támogatott, ill. költségtérítéses, első évfolyamos, átsorolt (az első szakon)
         private const string allamilagTamogatott = "h.szak1_AllamilagTamogatott=1";
+        private const string koltsegTeriteses = "h.szak1_AllamilagTamogatott=0";
         private const string elsoEvfolyam = "h.szak1_Evfolyam=1";
         private const string tamogAtsorolt = "h.szak1_TamogAtsorolt=1";
+        // Oklevelet szerzett (az első végzettségben)
+        private const string oklevelSzerzett = "h.vegz1_OklSzerzett=1";
         // a04t04: a képzési szintek (ne_KepzSzintSorrend sorrendjében) első oszlopa és oszlopainak
         // száma (összesen, ebből nő, ebből újbelépő), mint az Osszesitesek 18. sorában
         private static readonly int[] a04t04Oszlopok = { 1, 5, 9, 13, 17, 19, 23 };
@@ -269,7 +272,7 @@ namespace zalvivik.HallgatoiAdatok
             DataTable dt_alap = null;
             DataTable dt;
             DataTable kepzSzintek;
-            string osztott;
+            string kepzesRend;
             int oid;
             int sor;
 
@@ -285,19 +288,19 @@ namespace zalvivik.HallgatoiAdatok
                     // Korcsoportok (1-16. sor) képzési szintenként: összesen, ebből nő, ebből újbelépő;
                     // a doktoranduszok a 25-27. oszlopban
                     dt_alap = FixAlapTabla(db, alapParancs);
-                    osztott = (tablaNev == "a04t04_u") ? "" : "NOT ";
+                    kepzesRend = (tablaNev == "a04t04_u") ? osztott : "NOT (" + osztott + ")";
                     kepzSzintek = db.ListaStrSql("SELECT Azonosito FROM ne_KepzSzintSorrend ORDER BY TablaOszlopKod");
                     for (int k = 0; k <= 6; k++)
                     {
                         int kepzSzint = Altalanos.Konv_int(kepzSzintek.Rows[k]["Azonosito"]);
-                        string szak = szakosHallgato + " AND ksz.Azonosito=? AND " + osztott + "(" + osztottSzak + ")";
+                        string szak = szakosHallgato + " AND ksz.Azonosito=? AND " + kepzesRend;
                         oid = a04t04Oszlopok[k];
                         KorcsoportTolto(db, oid, szak, kepzSzint, ref dt_alap);
                         KorcsoportTolto(db, oid + 1, szak + " AND " + noHallgato, kepzSzint, ref dt_alap);
                         if (a04t04OszlopDb[k] == 3)
                             KorcsoportTolto(db, oid + 2, szak + " AND " + ujbelepoSzak, kepzSzint, ref dt_alap);
                     }
-                    string tud = doktorandusz + " AND " + osztott + "(" + osztottTud + ")";
+                    string tud = doktorandusz + " AND " + kepzesRend;
                     KorcsoportTolto(db, 25, tud, null, ref dt_alap);
                     KorcsoportTolto(db, 26, tud + " AND " + noHallgato, null, ref dt_alap);
                     KorcsoportTolto(db, 27, tud + " AND " + ujbelepoTud, null, ref dt_alap);
@@ -320,17 +323,17 @@ namespace zalvivik.HallgatoiAdatok
                     break;
                 case "a04t08_e":
                 case "a04t08_u":
-                    // Képzési szintenként: összesen (1. sor), külföldi (8. sor), ebből állandó külföldi
-                    // lakhelyű (9. sor) - az a04t08 sorai közül, amelyeket a hallgatói adatok meghatároznak
+                    // Képzési szintenként: összesen (1. sor), külföldi (8. sor), ebből állandó magyarországi
+                    // lakhelyű (9. sor) - az a04t08 sorai közül azok, amelyeket az a04t01 oszlopai is adnak
                     dt_alap = FixAlapTabla(db, alapParancs);
-                    osztott = (tablaNev == "a04t08_u") ? "" : "NOT ";
+                    kepzesRend = (tablaNev == "a04t08_u") ? osztott : "NOT (" + osztott + ")";
                     string[] a04t08Feltetelek = { "", kulfoldi, kulfoldiAllando };
                     int[] a04t08Sorok = { 0, 7, 8 };
                     for (int k = 0; k <= 2; k++)
                     {
                         sor = a04t08Sorok[k];
                         TableNullazo2(1, 7, sor, sor, ref dt_alap);
-                        dt = SzintSzerintiLista(db, "", "", szakosHallgato + " AND " + osztott + "(" + osztottSzak + ")"
+                        dt = SzintSzerintiLista(db, "", "", szakosHallgato + " AND " + kepzesRend
                             + (a04t08Feltetelek[k] == "" ? "" : " AND " + a04t08Feltetelek[k]));
                         if (tablaNev == "a04t08_u")
                             a04t08_uTolto(sor, ref dt_alap, ref dt);
@@ -353,7 +356,7 @@ namespace zalvivik.HallgatoiAdatok
                     // költségtérítésesbe ill. államilag támogatottba átsorolt (az a04t01 o15, o22, o25-o27)
                     dt_alap = FixAlapTabla(db, alapParancs);
                     string[] a04t12Feltetelek = { "", allamilagTamogatott, allamilagTamogatott + " AND " + elsoEvfolyam,
-                        tamogAtsorolt + " AND NOT (" + allamilagTamogatott + ")", tamogAtsorolt + " AND " + allamilagTamogatott };
+                        tamogAtsorolt + " AND " + koltsegTeriteses, tamogAtsorolt + " AND " + allamilagTamogatott };
                     for (sor = 0; sor <= 4; sor++)
                     {
                         TableNullazo2(2, 8, sor, sor, ref dt_alap);
@@ -363,15 +366,15 @@ namespace zalvivik.HallgatoiAdatok
                     break;
                 case "a04t14":
                     // Az a04t13_ö 2. sorának képzési szintjén (KepzesSzintek Azonosito szerinti 2.)
-                    // végzettek korcsoportonként: összesen (o01), ebből nő (o04), mint a 18. sorban
+                    // oklevelet szerzettek korcsoportonként: összesen (o01), ebből nő (o04), mint a 18. sorban
                     dt_alap = FixAlapTabla(db, alapParancs);
                     kepzSzintek = db.ListaStrSql("SELECT Azonosito FROM KepzesSzintek ORDER BY Azonosito");
                     int vegzSzint = Altalanos.Konv_int(kepzSzintek.Rows[1]["Azonosito"]);
                     TableNullazo2(1, 1, 0, 15, ref dt_alap);
                     TableNullazo2(4, 4, 0, 15, ref dt_alap);
-                    dt = KorSzerintiLista(db, "ksz.Azonosito=?", vegzSzint);
+                    dt = KorSzerintiLista(db, oklevelSzerzett + " AND ksz.Azonosito=?", vegzSzint);
                     a04t14Tolto(1, ref dt_alap, ref dt);
-                    dt = KorSzerintiLista(db, "ksz.Azonosito=? AND " + noHallgato, vegzSzint);
+                    dt = KorSzerintiLista(db, oklevelSzerzett + " AND ksz.Azonosito=? AND " + noHallgato, vegzSzint);
                     a04t14Tolto(4, ref dt_alap, ref dt);
                     break;
             }

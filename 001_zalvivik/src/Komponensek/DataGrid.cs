@@ -604,6 +604,7 @@ namespace zalvivik.Komponensek
                 {
                     DataGrid dt = new DataGrid();
                     FieldInfo fieldInfo = dt.GetType().GetField("headerFontHeight", BindingFlags.NonPublic | BindingFlags.Instance);
+                    if (fieldInfo == null) return; // Mono DataGrid-jében nincs ilyen mező
                     int headerFontHeight = (int)fieldInfo.GetValue(this);
                     if (fejlecMagassag >= 0)
                     {
