@@ -248,7 +248,7 @@ namespace System.Data.OleDb
 		{
 			OleDbConnection k = c.Connection;
 			List<object> ertekek = new List<object>();
-			foreach (OleDbParameter p in c.Parameters) ertekek.Add(p.Value);
+			foreach (OleDbParameter p in c.Parameters.Lista) ertekek.Add(p.Value);
 			string sql;
 			List<object> kotes = new List<object>();
 			if (c.CommandType == CommandType.StoredProcedure)
@@ -263,7 +263,18 @@ namespace System.Data.OleDb
 					for (int i = 0; i < dekl.Count; i++) map[dekl[i].Key] = i;
 					if (ertekek.Count < dekl.Count)
 						throw new OleDbException("No value given for one or more required parameters.", OleDbException.HianyzoErtek);
-					for (int i = 0; i < dekl.Count; i++) kotes.Add(Konvertal(ertekek[i], dekl[i].Value));
+					for (int i = 0; i < dekl.Count; i++)
+					{
+						try
+						{
+							kotes.Add(Konvertal(ertekek[i], dekl[i].Value));
+						}
+						catch (Exception e)
+						{
+							if (!(e is FormatException || e is InvalidCastException || e is OverflowException)) throw;
+							throw new OleDbException("Data type mismatch in criteria expression.", OleDbException.TipusHiba, e);
+						}
+					}
 					sql = JetSql.Utasitas(eljaras[1], map, null);
 				}
 				else if (Letezik(k, nev, "'table','view'"))
@@ -327,7 +338,7 @@ namespace System.Data.OleDb
 				EljarasKeszites(k, fa, jel);
 				return true;
 			}
-			if (jel.Count >= 7 && jel[0].Token.SzoE("ALTER") && jel[1].Token.SzoE("TABLE") && !jel[3].Csoport && jel[3].Token.SzoE("ALTER"))
+			if (jel.Count >= 6 && jel[0].Token.SzoE("ALTER") && jel[1].Token.SzoE("TABLE") && !jel[3].Csoport && jel[3].Token.SzoE("ALTER"))
 			{
 				Naplo(szoveg, null);
 				OszlopModositas(k, jel);
@@ -572,6 +583,32 @@ namespace System.Data.OleDb
 			return o;
 		}
 
+		/// <summary>
+		/// A row value written to a column of the given type, converted as Jet converts it: text
+		/// (e.g. from a DataSet read back from XML) becomes a number, a Yes/No value or a date.
+		/// </summary>
+		internal static object Oszlopba(object o, Type t)
+		{
+			string s = o as string;
+			if (s != null && t != typeof(string) && t != typeof(object) && t != null)
+			{
+				try
+				{
+					return Normal(Atalakit(s.Trim(), t));
+				}
+				catch (FormatException)
+				{
+				}
+				catch (InvalidCastException)
+				{
+				}
+				catch (OverflowException)
+				{
+				}
+			}
+			return Normal(o);
+		}
+
 		/// <summary>A value passed to a saved query's parameter, converted to its declared Access type.</summary>
 		private static object Konvertal(object o, string tipus)
 		{
@@ -617,6 +654,8 @@ namespace System.Data.OleDb
 				kod = OleDbException.HianyzoErtek;
 			else if (kis.Contains("no such table"))
 				kod = OleDbException.HianyzoObjektum;
+			else if (kis.Contains("locked") || kis.Contains("busy"))
+				uzenet = "Could not update; currently locked. (" + uzenet + ")";
 			return new OleDbException(uzenet, kod, e);
 		}
 

@@ -5,30 +5,19 @@
  * parameters of the saved query. JetMotor translates and runs the command on SQLite.
  */
 using System;
-using System.Collections;
 using System.Collections.Generic;
 
 namespace System.Data.OleDb
 {
-	public sealed class OleDbCommand : IDisposable
+	public sealed class OleDbCommand
 	{
 		private string szoveg = string.Empty;
 		private readonly OleDbParameterCollection parameterek = new OleDbParameterCollection();
 
-		public OleDbCommand()
+		public OleDbCommand(string cmdText, OleDbConnection connection)
 		{
 			CommandType = CommandType.Text;
-		}
-
-		public OleDbCommand(string cmdText)
-			: this()
-		{
 			CommandText = cmdText;
-		}
-
-		public OleDbCommand(string cmdText, OleDbConnection connection)
-			: this(cmdText)
-		{
 			Connection = connection;
 		}
 
@@ -67,10 +56,6 @@ namespace System.Data.OleDb
 			return JetMotor.Skalar(this);
 		}
 
-		public void Dispose()
-		{
-		}
-
 		private void Ellenoriz(string muvelet)
 		{
 			if (Connection == null)
@@ -82,11 +67,7 @@ namespace System.Data.OleDb
 
 	public sealed class OleDbParameter
 	{
-		public OleDbParameter()
-		{
-		}
-
-		public OleDbParameter(string name, object value)
+		internal OleDbParameter(string name, object value)
 		{
 			ParameterName = name;
 			Value = value;
@@ -97,44 +78,20 @@ namespace System.Data.OleDb
 		public object Value { get; set; }
 	}
 
-	public sealed class OleDbParameterCollection : IEnumerable
+	public sealed class OleDbParameterCollection
 	{
-		private readonly List<OleDbParameter> lista = new List<OleDbParameter>();
-
-		public int Count
-		{
-			get { return lista.Count; }
-		}
-
-		public OleDbParameter this[int index]
-		{
-			get { return lista[index]; }
-		}
-
-		public OleDbParameter Add(OleDbParameter value)
-		{
-			lista.Add(value);
-			return value;
-		}
+		internal readonly List<OleDbParameter> Lista = new List<OleDbParameter>();
 
 		public OleDbParameter Add(string parameterName, object value)
 		{
-			return Add(new OleDbParameter(parameterName, value));
+			return AddWithValue(parameterName, value);
 		}
 
 		public OleDbParameter AddWithValue(string parameterName, object value)
 		{
-			return Add(new OleDbParameter(parameterName, value));
-		}
-
-		public void Clear()
-		{
-			lista.Clear();
-		}
-
-		public IEnumerator GetEnumerator()
-		{
-			return lista.GetEnumerator();
+			OleDbParameter p = new OleDbParameter(parameterName, value);
+			Lista.Add(p);
+			return p;
 		}
 	}
 }

@@ -4,6 +4,8 @@
  * Data Source=<path>;Jet OLEDB:Database Password=...;"), maps the backslashes of the path to '/'
  * (and finds the file regardless of letter case), refuses a missing file as Jet does, and checks the
  * password against the one the file holds in table __jet (no row: any password is taken).
+ * SQLite handles are pooled, since the programs open and close a connection for nearly every
+ * statement; a 30 s busy timeout lets connections of several threads take turns on the file.
  */
 using System;
 using System.Collections.Generic;
@@ -21,22 +23,12 @@ namespace System.Data.OleDb
 		/// <summary>Size and time of each file as this process last left it (see Belyegez).</summary>
 		private static readonly Dictionary<string, string> belyegek = new Dictionary<string, string>();
 
-		public OleDbConnection()
-		{
-		}
-
 		public OleDbConnection(string connectionString)
 		{
-			ConnectionString = connectionString;
+			kapcsolatSzoveg = connectionString ?? string.Empty;
 		}
 
-		public string ConnectionString
-		{
-			get { return kapcsolatSzoveg; }
-			set { kapcsolatSzoveg = value ?? string.Empty; }
-		}
-
-		public string DataSource
+		private string DataSource
 		{
 			get { return Ertek("Data Source") ?? string.Empty; }
 		}

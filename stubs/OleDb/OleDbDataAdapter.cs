@@ -13,13 +13,9 @@ using Mono.Data.Sqlite;
 
 namespace System.Data.OleDb
 {
-	public sealed class OleDbDataAdapter : IDisposable
+	public sealed class OleDbDataAdapter
 	{
 		internal OleDbCommandBuilder Epito;
-
-		public OleDbDataAdapter()
-		{
-		}
 
 		public OleDbDataAdapter(OleDbCommand selectCommand)
 		{
@@ -31,7 +27,7 @@ namespace System.Data.OleDb
 			SelectCommand = new OleDbCommand(selectCommandText, selectConnection);
 		}
 
-		public OleDbCommand SelectCommand { get; set; }
+		internal OleDbCommand SelectCommand;
 
 		public int Fill(DataTable dataTable)
 		{
@@ -91,10 +87,6 @@ namespace System.Data.OleDb
 			if (Epito == null)
 				throw new InvalidOperationException("Update requires a valid UpdateCommand when passed DataRow collection with modified rows.");
 			return Kapcsolattal(() => Visszair(dataTable, sorok));
-		}
-
-		public void Dispose()
-		{
 		}
 
 		#region Internals
@@ -255,6 +247,7 @@ namespace System.Data.OleDb
 			string[] nevek = Nevek(sema.ConvertAll(o => o.Nev).ToArray());
 			List<string> alapOszlopok = new List<string>();
 			List<DataColumn> dtOszlopok = new List<DataColumn>();
+			List<Type> tipusok = new List<Type>();
 			for (int i = 0; i < sema.Count; i++)
 			{
 				if (sema[i].Tabla != tabla || string.IsNullOrEmpty(sema[i].Oszlop)) continue;
@@ -263,6 +256,7 @@ namespace System.Data.OleDb
 				if (c == null) continue;
 				alapOszlopok.Add(sema[i].Oszlop);
 				dtOszlopok.Add(c);
+				tipusok.Add(sema[i].Tipus);
 			}
 			List<string> kulcs = Kulcs(tabla);
 			List<DataColumn> kulcsOszlopok = null;
@@ -289,7 +283,7 @@ namespace System.Data.OleDb
 					{
 						o.Add(Idez(alapOszlopok[i]));
 						p.Add("@__p" + ertekek.Count);
-						ertekek.Add(sor[dtOszlopok[i]]);
+						ertekek.Add(JetMotor.Oszlopba(sor[dtOszlopok[i]], tipusok[i]));
 					}
 					sql = "INSERT INTO " + Idez(tabla) + " (" + string.Join(", ", o.ToArray()) + ") VALUES (" + string.Join(", ", p.ToArray()) + ")";
 				}
@@ -304,7 +298,7 @@ namespace System.Data.OleDb
 						for (int i = 0; i < dtOszlopok.Count; i++)
 						{
 							s.Add(Idez(alapOszlopok[i]) + " = @__p" + ertekek.Count);
-							ertekek.Add(sor[dtOszlopok[i]]);
+							ertekek.Add(JetMotor.Oszlopba(sor[dtOszlopok[i]], tipusok[i]));
 						}
 						sql = "UPDATE " + Idez(tabla) + " SET " + string.Join(", ", s.ToArray());
 					}
@@ -313,8 +307,9 @@ namespace System.Data.OleDb
 					List<string> w = new List<string>();
 					foreach (DataColumn kc in kulcsOszlopok)
 					{
-						w.Add(Idez(alapOszlopok[dtOszlopok.IndexOf(kc)]) + " IS @__p" + ertekek.Count);
-						ertekek.Add(sor[kc, DataRowVersion.Original]);
+						int ki = dtOszlopok.IndexOf(kc);
+						w.Add(Idez(alapOszlopok[ki]) + " IS @__p" + ertekek.Count);
+						ertekek.Add(JetMotor.Oszlopba(sor[kc, DataRowVersion.Original], tipusok[ki]));
 					}
 					sql += " WHERE " + string.Join(" AND ", w.ToArray());
 				}
@@ -343,33 +338,11 @@ namespace System.Data.OleDb
 		#endregion
 	}
 
-	public sealed class OleDbCommandBuilder : IDisposable
+	public sealed class OleDbCommandBuilder
 	{
-		private OleDbDataAdapter adapter;
-
-		public OleDbCommandBuilder()
-		{
-		}
-
 		public OleDbCommandBuilder(OleDbDataAdapter adapter)
 		{
-			DataAdapter = adapter;
-		}
-
-		public OleDbDataAdapter DataAdapter
-		{
-			get { return adapter; }
-			set
-			{
-				if (adapter != null && adapter.Epito == this) adapter.Epito = null;
-				adapter = value;
-				if (adapter != null) adapter.Epito = this;
-			}
-		}
-
-		public void Dispose()
-		{
-			DataAdapter = null;
+			adapter.Epito = this;
 		}
 	}
 }

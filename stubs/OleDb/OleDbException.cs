@@ -2,7 +2,8 @@
  * Stand-in for the Jet OLE DB provider: the error the provider raises. ErrorCode carries the
  * HRESULT Jet gives: -2147217900 (DB_E_ERRORSINCOMMAND) for SQL errors and objects that already
  * exist, -2147217904 for missing parameter values or unknown names, -2147217865 for a missing
- * table or query, -2147217843 for a wrong database password, -2147467259 (E_FAIL) otherwise.
+ * table or query, -2147217913 for a value that does not fit a parameter's type, -2147217843 for
+ * a wrong database password, -2147467259 (E_FAIL) otherwise.
  */
 using System;
 using System.Data.Common;
@@ -15,6 +16,7 @@ namespace System.Data.OleDb
 		internal const int HianyzoErtek = -2147217904;
 		internal const int HianyzoObjektum = -2147217865;
 		internal const int HibasJelszo = -2147217843;
+		internal const int TipusHiba = -2147217913;
 		internal const int Altalanos = -2147467259;
 
 		internal OleDbException(string message, int errorCode)

@@ -6,7 +6,7 @@ using System;
 
 namespace System.Data.OleDb
 {
-	public sealed class OleDbTransaction : IDisposable
+	public sealed class OleDbTransaction
 	{
 		private OleDbConnection kapcsolat;
 
@@ -14,11 +14,6 @@ namespace System.Data.OleDb
 		{
 			kapcsolat = connection;
 			JetMotor.Parancs(connection, "BEGIN");
-		}
-
-		public OleDbConnection Connection
-		{
-			get { return kapcsolat; }
 		}
 
 		public void Commit()
@@ -29,12 +24,6 @@ namespace System.Data.OleDb
 		public void Rollback()
 		{
 			Lezar("ROLLBACK");
-		}
-
-		public void Dispose()
-		{
-			if (kapcsolat != null && kapcsolat.Tranzakcio == this && kapcsolat.State == ConnectionState.Open)
-				Lezar("ROLLBACK");
 		}
 
 		private void Lezar(string parancs)
