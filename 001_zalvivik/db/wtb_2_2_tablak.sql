@@ -123,6 +123,11 @@ INSERT INTO def_Tablak (ID, TablaNev, TablaFelirat, LapTipKod, TablaSzerkezet, S
 	(955, 'a04t04_ua', 'a04t04_u (osztott képzés, 1. rész)', 4, 7, 19, 15, 1, 0, 1, 1),
 	(956, 'a04t04_ub', 'a04t04_u (osztott képzés, 2. rész)', 4, 7, 19, 30, 16, 15, 1, 1);
 
+-- Narrow fixed tables get a wider row label column, so that the window holds the button row (six
+-- 80-pixel buttons with gaps, 510 pixels) under the grid.
+UPDATE def_Tablak SET oldalGridOszlopSzelesseg = 480 - (Oszlopok - KezdoOszlop + 1) * OszlopSzelesseg
+	WHERE TablaSzerkezet IN (2, 7) AND Bovitheto = 0 AND (Oszlopok - KezdoOszlop + 1) * OszlopSzelesseg < 420;
+
 -- Wide tables print in landscape, the widest ones smaller.
 UPDATE def_Tablak SET NyomtatasiPozicio = 2
 	WHERE TablaSzerkezet IN (2, 7) AND Oszlopok - KezdoOszlop + 1 > 10;
