@@ -308,7 +308,7 @@ namespace zalvivik
             {
                 if (frm.Name.Substring(0, 6) == "frm_st" || frm.Name.Substring(0,7)=="frm_Fix" || frm.Name.Substring(0,7)=="frm_Gum") return true;
             }
-            foreach (Form frm in fomenu.OwnedForms)
+            foreach (Form frm in Array.FindAll(fomenu.OwnedForms, f => f.Visible)) // Mono: a bezárt üzenetablakok (Name="") is itt maradnak
             {
                 if (frm.Name.Substring(0, 6) == "frm_st" || frm.Name.Substring(0, 7) == "frm_Fix" || frm.Name.Substring(0, 7) == "frm_Gum") return true;
             }
@@ -364,7 +364,7 @@ namespace zalvivik
                 }
                 if (aktInt == intkod && aktLap == lapkod) return true;
             }
-            foreach (Form frm in fomenu.OwnedForms)
+            foreach (Form frm in Array.FindAll(fomenu.OwnedForms, f => f.Visible)) // Mono: a bezárt üzenetablakok (Name="") is itt maradnak
             {
                 aktInt = -1;
                 aktLap = -1;

@@ -1166,13 +1166,13 @@ namespace zalvivik
         /// </summary>
         private void mnuBiztMentVissza_Click(object sender, System.EventArgs e)
         {
-          if (this.OwnedForms.Length + this.MdiChildren.Length > 1)
+          if (Array.FindAll(this.OwnedForms, f => f.Visible).Length + this.MdiChildren.Length > 1)
           {
             Uzen.Info("Biztonsági mentés visszatöltésekor csak a Lajstrom lehet nyitva!");
             return;
           }
 
-          if (this.OwnedForms.Length + this.MdiChildren.Length > 0 && !Altalanos.UrlapNyitva(this, "frm_Lajstrom"))
+          if (Array.FindAll(this.OwnedForms, f => f.Visible).Length + this.MdiChildren.Length > 0 && !Altalanos.UrlapNyitva(this, "frm_Lajstrom"))
           {
             Uzen.Info("Biztonsági mentés visszatöltésekor csak a Lajstrom lehet nyitva!");
             return;
@@ -1561,13 +1561,13 @@ namespace zalvivik
         /// </summary>
         private void mnuVisszaSTA_Click(object sender, System.EventArgs e)
         {
-          if (this.OwnedForms.Length + this.MdiChildren.Length > 1)
+          if (Array.FindAll(this.OwnedForms, f => f.Visible).Length + this.MdiChildren.Length > 1)
           {
             Uzen.Info("STA állomány visszatöltésekor csak a Lajstrom lehet nyitva!");
             return;
           }
 
-          if (this.OwnedForms.Length + this.MdiChildren.Length > 0 && !Altalanos.UrlapNyitva(this, "frm_Lajstrom"))
+          if (Array.FindAll(this.OwnedForms, f => f.Visible).Length + this.MdiChildren.Length > 0 && !Altalanos.UrlapNyitva(this, "frm_Lajstrom"))
           {
             Uzen.Info("STA állomány visszatöltésekor csak a Lajstrom lehet nyitva!");
             return;
@@ -1619,13 +1619,13 @@ namespace zalvivik
         /// </summary>
         private void mnuVisszaOKL_Click(object sender, System.EventArgs e)
         {
-          if (this.OwnedForms.Length + this.MdiChildren.Length > 1)
+          if (Array.FindAll(this.OwnedForms, f => f.Visible).Length + this.MdiChildren.Length > 1)
           {
             Uzen.Info("OKL állomány visszatöltésekor csak a Lajstrom lehet nyitva!");
             return;
           }
 
-          if (this.OwnedForms.Length + this.MdiChildren.Length > 0 && !Altalanos.UrlapNyitva(this, "frm_Lajstrom"))
+          if (Array.FindAll(this.OwnedForms, f => f.Visible).Length + this.MdiChildren.Length > 0 && !Altalanos.UrlapNyitva(this, "frm_Lajstrom"))
           {
             Uzen.Info("OKL állomány visszatöltésekor csak a Lajstrom lehet nyitva!");
             return;

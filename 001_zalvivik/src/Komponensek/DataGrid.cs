@@ -490,7 +490,7 @@ namespace zalvivik.Komponensek
         //emiatt ezzel a függvénnyel lehet adat csatolása:
         public void AdatForras(DataTable adatForras)
         {
-            bool eng = this.Enabled;
+            bool eng = this.Enabled || (Parent != null && !Parent.Enabled); // Mono: modális ablak alatt a szülő tiltottnak látszik
             this.SuspendLayout();
             this.Enabled = false;
             this.DataSource = adatForras;
@@ -500,7 +500,7 @@ namespace zalvivik.Komponensek
 
         public void AdatForras(DataView adatForras)
         {
-            bool eng = this.Enabled;
+            bool eng = this.Enabled || (Parent != null && !Parent.Enabled); // Mono: modális ablak alatt a szülő tiltottnak látszik
             this.SuspendLayout();
             this.Enabled = false;
             this.DataSource = adatForras;

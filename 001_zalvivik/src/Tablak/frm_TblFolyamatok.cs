@@ -263,6 +263,7 @@ namespace zalvivik.Tablak
             this.folyVege += new System.EventHandler(this.frm_TblFolyamatok_folyVege); 
 
             btn_Megszakit.Visible = megszakitGombLatszik;
+            if (vege) BeginInvoke(new MethodInvoker(this.Close));
             // Removes the button's designer height of 24 from the form so no empty strip remains
             // under the group boxes.
             if (!btn_Megszakit.Visible)
@@ -309,8 +310,11 @@ namespace zalvivik.Tablak
 
         public void frm_TblFolyamatok_folyVege(object sender, System.EventArgs e)
         {
-            this.Close();
+            // Mono: a munkaszál nem zárhatja be közvetlenül az ablakot (és a még meg nem jelentet sem)
+            vege = true;
+            if (IsHandleCreated) BeginInvoke(new MethodInvoker(this.Close));
         }
+        private volatile bool vege;
 
 
         #endregion
