@@ -34,12 +34,18 @@ namespace Tesztek
             using (Process p = Process.Start(psi))
             {
                 System.Threading.Tasks.Task<string> hiba = p.StandardError.ReadToEndAsync();
-                string kimenet = p.StandardOutput.ReadToEnd();
-                if (!p.WaitForExit(300000)) { p.Kill(); throw new TimeoutException(eset + "\n" + kimenet); }
+                System.Threading.Tasks.Task<string> kimenet = p.StandardOutput.ReadToEndAsync();
+                if (!p.WaitForExit(180000))
+                {
+                    p.Kill();
+                    p.WaitForExit();
+                    throw new TimeoutException(eset + " did not end:\n" + kimenet.Result);
+                }
+                p.WaitForExit();
                 if (p.ExitCode != 0)
-                    throw new Xunit.Sdk.XunitException(eset + " failed:\n" + kimenet + "\n" + hiba.Result);
+                    throw new Xunit.Sdk.XunitException(eset + " failed:\n" + kimenet.Result + "\n" + hiba.Result);
                 Directory.Delete(mappa, true);
-                return kimenet;
+                return kimenet.Result;
             }
         }
 

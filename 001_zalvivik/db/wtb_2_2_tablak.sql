@@ -7,12 +7,17 @@
 -- (LapTipKod*100+n), so for every LapTipKod the sheet table has the lowest ID (AdatlapBeszuras forces
 -- l_id 1 on sta1int before the data rows are inserted).
 -- Fixed tables: rows s_id KezdoSor..Sorok are inserted with the sheet; KezdoSor and KezdoOszlop are 1
--- except for the three _ö tables, which show only the columns summed from their elastic table
--- (FixOszlop = KezdoOszlop-1 then keeps the header width to the shown columns).
+-- except for the three _ö tables, which show only the columns summed from their elastic table, and the
+-- second print halves (FixOszlop = KezdoOszlop-1 then keeps the header width to the shown columns).
+-- Row counts follow the row indexes Osszesitesek reads and writes: a01t24/a02t22/a03t26 34 (the
+-- (int) sums over rows 1-34), a03t15 6 (s_id 1, 2, 4, 6 summed), a03t18 12, a04t01_ö 22, a04t02_ö 9,
+-- a04t04 19, a04t05 19, a04t06 24, a04t08 25, a04t12 5, a04t13_ö 9 (KepzesSzintek rows 1-8),
+-- a04t14/28..35 18 (row 18 written, rows 1-16 read by a04t37), a04t37 16.
 -- Elastic tables (Bovitheto): s_id 1..Sorok-1 are inserted with the sheet as fixed rows (FixSor), data
 -- rows follow; FixOszlop 1 (o01 stays on the left), SorSzamlalo shows the row counter.
 -- Every layout column is non-NULL with the type the code casts to (NyomtatasiNagyitas float, the flags
--- bool, the rest int); the defaults are the plain layout.
+-- bool, the rest int); the defaults are the plain layout. SorMagassag 17 is the row height Mono's
+-- DataGrid draws, so the row labels stay level with the grid rows.
 CREATE TABLE def_Tablak (
 	ID INT NOT NULL PRIMARY KEY,
 	TablaNev TEXT NOT NULL UNIQUE,

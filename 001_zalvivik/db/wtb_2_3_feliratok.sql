@@ -38,13 +38,15 @@ INSERT INTO def_Feliratok (TablaNev, Container, Igazitas, Felirat, TeljesFelirat
 SELECT TablaNev, 2, 0, 'Megn.', 'Megnevezés', 0, 0
 FROM def_Tablak WHERE TablaSzerkezet IN (2, 7) AND Bovitheto = 0;
 
--- Elastic grids: the row counter and the fixed column o01 (wider where it holds a name) ...
+-- Elastic grids: the row counter and the fixed column o01 (wider where it holds a name; in the narrow
+-- a04t10 wide enough for the window to hold the button row under the grid) ...
 INSERT INTO def_Feliratok (TablaNev, Container, Igazitas, Felirat, TeljesFelirat, KezdoSor, KezdoOszlop,
 		OszlopEgyesites)
 SELECT TablaNev, 2, 2, 'Ssz.', 'Sorszám', 0, 0, 1
 FROM def_Tablak WHERE TablaSzerkezet = 2 AND Bovitheto = 1
 UNION ALL
-SELECT TablaNev, 2, 2, 'o01', 'o01', 0, 1, CASE WHEN TablaNev IN ('a03t17', 'a03t19', 'a03t20') THEN 3 ELSE 2 END
+SELECT TablaNev, 2, 2, 'o01', 'o01', 0, 1,
+	CASE WHEN TablaNev IN ('a03t17', 'a03t19', 'a03t20') THEN 3 WHEN TablaNev = 'a04t10' THEN 5 ELSE 2 END
 FROM def_Tablak WHERE TablaSzerkezet = 2 AND Bovitheto = 1;
 
 -- ... and one label per scrolling column.

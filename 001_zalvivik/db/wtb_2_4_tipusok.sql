@@ -98,6 +98,10 @@ INSERT INTO tip_sta3kep SELECT TablaNev, MezoNev, Tipus, IdeiglTilt, Engedelyeze
 	FROM h3_cellak WHERE LapTipKod = 3;
 INSERT INTO tip_sta4tag SELECT TablaNev, MezoNev, Tipus, IdeiglTilt, Engedelyezett, Kotelezo, MinErtek, MaxErtek
 	FROM h3_cellak WHERE LapTipKod = 4;
+-- The print halves of the a04t04 tables (read-only themselves) print each cell as their table's form shows it.
+UPDATE tip_sta4tag SET Engedelyezett = (SELECT t.Engedelyezett FROM tip_sta4tag t
+	WHERE t.TablaNev = substr(tip_sta4tag.TablaNev, 1, length(tip_sta4tag.TablaNev) - 1) AND t.MezoNev = tip_sta4tag.MezoNev)
+	WHERE TablaNev IN (SELECT TablaNev FROM def_Tablak WHERE TablaSzerkezet = 7);
 INSERT INTO tip_sta4tagokl SELECT TablaNev, MezoNev, Tipus, IdeiglTilt, Engedelyezett, Kotelezo, MinErtek, MaxErtek
 	FROM h3_cellak WHERE LapTipKod = 5;
 

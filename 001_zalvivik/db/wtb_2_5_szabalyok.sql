@@ -90,8 +90,9 @@ INSERT INTO def_HdefGlob (ID, LapNev, ErintettTablak, ValtY, ValtY2, SQLParancs,
 	('0002', 'a03t39', 'a03t39', '2,3,4,5', '',
 	'SELECT a03t39.int_id, a03t39.l_id AS lapok, ''(39,''+CStr([a03t39].[s_id])+'',*y*)'' AS bal, ''(39,''+CStr([a03t39].[s_id])+'',1)'' AS jobb, '''' AS valami FROM a03t39 WHERE (a03t39.o*yy*>a03t39.o01)',
 	0, 0, 'Figyelmeztetés! BAL értéke nem lehet nagyobb JOBB értékénél.', 1),
--- assertion: every sheet (a row of LajstromUnion, named a03t16 for the sheet filter) has no a03t16 row
--- whose o02 exceeds o01
+-- assertion: the checked sheet (a row of LajstromUnion, named a03t16 for the sheet filter) has no a03t16
+-- row whose o02 exceeds o01; the table and sheet checks find it (unfiltered, in the full check, any
+-- sheet without such a row satisfies the assertion)
 	('0003', 'a03t16', 'a03t16', '', '',
 	'SELECT a03t16.int_id, a03t16.l_id AS lapok, '''' AS bal, '''' AS jobb, '''' AS valami FROM LajstromUnion AS a03t16 WHERE (NOT EXISTS (SELECT * FROM a03t16 AS t where t.int_id=a03t16.int_id AND t.l_id=a03t16.l_id AND t.o02>t.o01))',
 	1, 1, 'Hiba! Az a03t16 táblában a 2. oszlop értéke egyik sorban sem lehet nagyobb az 1. oszlopénál.', 1),

@@ -55,15 +55,22 @@ namespace CrystalDecisions.CrystalReports.Engine
 
 		private void Oldal(object sender, PrintPageEventArgs e)
 		{
+			// Mono's printer Graphics (libgdiplus) draws text as if the page unit were the point while it
+			// scales shapes and clips from 1/100 inch: drawing in points, scaled to 1/100 inch, puts both right
+			// (the Graphics is the same on every page).
+			e.Graphics.PageUnit = GraphicsUnit.Point;
+			e.Graphics.ResetTransform();
+			e.Graphics.ScaleTransform(72f / 100, 72f / 100);
 			using (Font betu = new Font(FontFamily.GenericSansSerif, 8))
 			{
 				float y = e.MarginBounds.Top;
-				float magassag = betu.GetHeight(e.Graphics);
-				RectangleF hely = new RectangleF(e.MarginBounds.Left, 0, e.MarginBounds.Width, magassag);
-				while (sorIndex < sorok.Count && y + magassag <= e.MarginBounds.Bottom)
+				while (sorIndex < sorok.Count)
 				{
-					hely.Y = y;
-					e.Graphics.DrawString(sorok[sorIndex++], betu, Brushes.Black, hely);
+					// a line longer than the page is wide wraps onto the next lines
+					float magassag = Math.Max(betu.GetHeight(100), e.Graphics.MeasureString(sorok[sorIndex], betu, e.MarginBounds.Width).Height);
+					if (y + magassag > e.MarginBounds.Bottom && y > e.MarginBounds.Top)
+						break;
+					e.Graphics.DrawString(sorok[sorIndex++], betu, Brushes.Black, new RectangleF(e.MarginBounds.Left, y, e.MarginBounds.Width, magassag));
 					y += magassag;
 				}
 			}

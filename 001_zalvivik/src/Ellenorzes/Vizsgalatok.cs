@@ -503,6 +503,7 @@ namespace zalvivik.Ellenorzes
                                     string err = "(" + (tablaN.Substring(4, tablaN.Length - 4)).TrimStart('0') + "," +
                                         dr2["s_id"].ToString() + "," + (mezoNev.Substring(1, 2)).TrimStart('0') + ")";
                                     HibaLista.HibaMent(kod, rSPerJ, intId, lapId, err, tablaN, "Tiltott cellában nem lehet adat!");
+                                    GlobHiba.LapszamGyujto(ref vizsgalat.hibasLapok, lapId);
                                     vizsgalat.Hibak++; result = false;
                                 }
                             }
@@ -534,6 +535,7 @@ namespace zalvivik.Ellenorzes
                             string err = "(" + (tablaN.Substring(4, tablaN.Length - 4)).TrimStart('0') + "," +
                                 dr2["s_id"].ToString() + "," + (mezoNev.Substring(1, 2)).TrimStart('0') + ")";
                             HibaLista.HibaMent(kod, rSPerJ, intId, lapId, err, tablaN, "Tiltott cellában nem lehet adat!");
+                            GlobHiba.LapszamGyujto(ref vizsgalat.hibasLapok, lapId);
                             vizsgalat.Hibak++; result = false;
                         }
                     }

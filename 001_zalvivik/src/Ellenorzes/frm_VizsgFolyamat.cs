@@ -356,22 +356,25 @@ namespace zalvivik.Ellenorzes
 				// notification to re-read the property.
 				this.ElteltIdoChanged(null,null);
 			}
+			foreach (Control c in new Control[] { tbx_Hibak, tbx_LepesSzam, tbx_LepesNev }) c.DataBindings[0].ReadValue();
 		}
 
 		private void AdatBinding()
 		{
             // Each box's Ertek property follows the named property of Vizsgalat, while the time
             // box follows this form's ElteltIdo.
-            this.tbx_Hibak.DataBindings.Add("Ertek", this.Vizsgalat, "Hibak");
-            this.tbx_LepesSzam.DataBindings.Add("Ertek", this.Vizsgalat, "AktLepesSzam");
-            this.tbx_LepesNev.DataBindings.Add("Ertek", this.Vizsgalat, "AktLepesNev");
+            // Mono: a munkaszál nem írhatja a vezérlőket, a kötéseket az időzítő olvassa (timer1_Tick)
+            this.tbx_Hibak.DataBindings.Add("Ertek", this.Vizsgalat, "Hibak").ControlUpdateMode = ControlUpdateMode.Never;
+            this.tbx_LepesSzam.DataBindings.Add("Ertek", this.Vizsgalat, "AktLepesSzam").ControlUpdateMode = ControlUpdateMode.Never;
+            this.tbx_LepesNev.DataBindings.Add("Ertek", this.Vizsgalat, "AktLepesNev").ControlUpdateMode = ControlUpdateMode.Never;
 			this.tbx_Ido.DataBindings.Add("Ertek", this, "ElteltIdo");
 		}
 
 		private void Vizsgalat_VizsgalatVege(object sender, System.EventArgs e)
 		{
             // When the check reports that it has ended, the dialog closes without any user action.
-            Close();
+            // Mono: a munkaszál nem zárhatja be közvetlenül az ablakot
+            BeginInvoke(new MethodInvoker(this.Close));
 		}
 
         private void frm_VizsgFolyamat_Closed(object sender, System.EventArgs e)

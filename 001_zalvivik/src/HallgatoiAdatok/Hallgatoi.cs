@@ -169,11 +169,12 @@ namespace zalvivik.HallgatoiAdatok {
                     zalvivik.Tablak.frm_TblFolyamatok folyWindow = new zalvivik.Tablak.frm_TblFolyamatok(FolyParam,true);
                     MuveletVege += new EventHandler(folyWindow.frm_TblFolyamatok_folyVege);
                     MuveletMegszakadt += new EventHandler(folyWindow.frm_TblFolyamatok_folyVege);
-                    workerThread.Start();
+                    folyWindow.Shown += delegate { folyWindow.BeginInvoke(new MethodInvoker(workerThread.Start)); }; // Mono: a szál üzenetablakait a később induló modális ciklus letiltaná
                     folyWindow.ShowDialog();
                     if (workerThread.IsAlive)
                     {
                         workerThread.Abort();
+                        workerThread.Join(); // Mono: a szál üzenetei a kérdés előtt jelenjenek meg, a később induló modális ablak letiltaná őket
                         megszakadt = true;
                         if (MessageBox.Show("A hallgatói adatokat tartalmazó táblák inkonzisztenssé válhattak.\nKívánja törölni az egyedi hallgatói táblák tartalmát ?",
                                             "Törlés", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)

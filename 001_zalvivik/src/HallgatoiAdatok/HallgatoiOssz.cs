@@ -54,7 +54,7 @@ namespace zalvivik.HallgatoiAdatok
             MuveletMegszakadt += frmFolyamatok.frm_TblFolyamatok_folyVege;
 
             // munkaszál elindítása
-            MuveletTh.Start();
+            frmFolyamatok.Shown += delegate { frmFolyamatok.BeginInvoke(new MethodInvoker(MuveletTh.Start)); }; // Mono: a szál üzenetablakait a később induló modális ciklus letiltaná
             // ablak megnyitása
             frmFolyamatok.ShowDialog();
 

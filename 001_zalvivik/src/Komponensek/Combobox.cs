@@ -346,6 +346,11 @@ namespace zalvivik.Komponensek
             this.Width = 70;
 
         }
+        // Mono: 24 képpontnál alacsonyabb gombon a felirat nem látszik (vagy aláhúzásjel nélkül)
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            base.SetBoundsCore(x, y, width, Math.Max(height, 24), specified);
+        }
         public override System.Drawing.Color ForeColor
         {
             get

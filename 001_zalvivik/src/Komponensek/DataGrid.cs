@@ -363,6 +363,9 @@ namespace zalvivik.Komponensek
             this.AllowSorting = false;
             this.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.CaptionVisible = false;
+            // Mono: a DataGrid görgetéskor nem küld Scroll eseményt
+            HorizScrollBar.ValueChanged += delegate { OnScroll(EventArgs.Empty); };
+            VertScrollBar.ValueChanged += delegate { OnScroll(EventArgs.Empty); };
         }
         // Tables must set VanToolTip property to true 
         // to allow tooltips

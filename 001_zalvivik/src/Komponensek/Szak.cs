@@ -24,6 +24,7 @@ namespace zalvivik.Komponensek
         private bool _adatFeltoltve = false;
 
         public event EventHandler SzakNevChanged;
+        public event EventHandler KepzesSzintNevChanged;
         public event EventHandler TanarSzakNevChanged;
         public event EventHandler VegzettsegNevChanged;
         public event EventHandler TanarSzakChanged;
@@ -174,7 +175,13 @@ namespace zalvivik.Komponensek
         public string KepzesSzintNev
         {
             get { return _kepzesSzintNev; }
-            set { _kepzesSzintNev = value; }
+            set
+            {
+                _kepzesSzintNev = value;
+                // Mono: a kötés csak a saját változás-eseményére frissíti a vezérlőt
+                if (KepzesSzintNevChanged != null)
+                    KepzesSzintNevChanged(null, null);
+            }
         }
 
         public string VegzettsegNev

@@ -263,6 +263,7 @@ namespace zalvivik.Tablak
             this.folyVege += new System.EventHandler(this.frm_TblFolyamatok_folyVege); 
 
             btn_Megszakit.Visible = megszakitGombLatszik;
+            timer1_Tick(null, null);
             if (vege) BeginInvoke(new MethodInvoker(this.Close));
             // Removes the button's designer height of 24 from the form so no empty strip remains
             // under the group boxes.
@@ -290,13 +291,15 @@ namespace zalvivik.Tablak
             // Windows Forms binding watches an event named after the property plus Changed, so
             // raising it makes tbx_Ido reread ElteltIdo once per second.
             ElteltIdoChanged(null, null); 
+            foreach (Control c in new Control[] { tbx_LepesNev, tbx_TablaNev, tbx_LapSorszam }) c.DataBindings[0].ReadValue();
         }
 
         private void AdatBinding()
         {
-            tbx_LepesNev.DataBindings.Add("Ertek", folyParameterek, "FolyamatLeiras");
-            tbx_TablaNev.DataBindings.Add("Ertek", folyParameterek, "TablaNev");
-            tbx_LapSorszam.DataBindings.Add("Ertek", folyParameterek, "LapSorszam");
+            // Mono: a munkaszál nem írhatja a vezérlőket, a kötéseket az időzítő olvassa (timer1_Tick)
+            tbx_LepesNev.DataBindings.Add("Ertek", folyParameterek, "FolyamatLeiras").ControlUpdateMode = ControlUpdateMode.Never;
+            tbx_TablaNev.DataBindings.Add("Ertek", folyParameterek, "TablaNev").ControlUpdateMode = ControlUpdateMode.Never;
+            tbx_LapSorszam.DataBindings.Add("Ertek", folyParameterek, "LapSorszam").ControlUpdateMode = ControlUpdateMode.Never;
             //bindingelünk a saját propertimre
             tbx_Ido.DataBindings.Add("Ertek", this, "ElteltIdo");
         }

@@ -54,7 +54,7 @@ namespace zalvivik.Tablak
                 Thread t1 = new Thread(ts);
                 frm_TblFolyamatok folyIndikator = new frm_TblFolyamatok(FolyParam, false);
                 this.MuveletVege += new System.EventHandler(folyIndikator.frm_TblFolyamatok_folyVege);
-                t1.Start();
+                folyIndikator.Shown += delegate { folyIndikator.BeginInvoke(new MethodInvoker(t1.Start)); }; // Mono: a szál üzenetablakait a később induló modális ciklus letiltaná
                 folyIndikator.ShowDialog();
             }
             else
@@ -127,7 +127,7 @@ namespace zalvivik.Tablak
             Thread t1 = new Thread(ts);
             frm_TblFolyamatok folyIndikator = new frm_TblFolyamatok(FolyParam, false);
             this.MuveletVege += new System.EventHandler(folyIndikator.frm_TblFolyamatok_folyVege);
-            t1.Start();
+            folyIndikator.Shown += delegate { folyIndikator.BeginInvoke(new MethodInvoker(t1.Start)); }; // Mono: a szál üzenetablakait a később induló modális ciklus letiltaná
             folyIndikator.ShowDialog();
             return muveletSikeres;
         }
@@ -311,7 +311,7 @@ namespace zalvivik.Tablak
                 Thread t1 = new Thread(ts);
                 frm_TblFolyamatok folyIndikator = new frm_TblFolyamatok(FolyParam, false);
                 this.MuveletVege += new System.EventHandler(folyIndikator.frm_TblFolyamatok_folyVege);
-                t1.Start();
+                folyIndikator.Shown += delegate { folyIndikator.BeginInvoke(new MethodInvoker(t1.Start)); }; // Mono: a szál üzenetablakait a később induló modális ciklus letiltaná
                 folyIndikator.ShowDialog();
                 return muveletSikeres;
             }

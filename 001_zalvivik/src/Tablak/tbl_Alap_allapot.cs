@@ -222,7 +222,7 @@ namespace zalvivik.Tablak
         void tblAdatok_ColumnChanging(object sender, DataColumnChangeEventArgs e)
         {
             // Modosulast csak akkor valtja ki, ha nem azonos a ToStringgé konvertálás utáni érték
-            if (!e.ProposedValue.Equals(Altalanos.Konv_string(e.Row[e.Column])))
+            if (!Altalanos.Konv_string(e.ProposedValue).Equals(Altalanos.Konv_string(e.Row[e.Column])))
                 AdatModosult = true;
         }
         
