@@ -49,8 +49,12 @@ namespace Tesztek
                     if (!(f is frm_Beallitas)) { Valasz(f); return; }
                     ((Chk_bool)Mezo(f, "chk_eszkoztar")).Ertek = false;
                     ((ColorDialog)Mezo(f, "colorDialog1")).Color = Color.Yellow;
-                    Kattint(f, "lbl_UrlapHatterSzine_Click");
-                    ((Button)Mezo(f, "btn_Bezar")).PerformClick();
+                    // the colour dialog opens from the form's own message loop, not inside the answering timer
+                    f.BeginInvoke((MethodInvoker)delegate
+                    {
+                        Kattint(f, "lbl_UrlapHatterSzine_Click");
+                        ((Button)Mezo(f, "btn_Bezar")).PerformClick();
+                    });
                 };
                 Kattint(fomenu, "mnuBeallParam_Click");
                 // kept for the running program only

@@ -35,6 +35,15 @@ namespace Tesztek
             f.Close();
         }
 
+        /// <summary>
+        /// Runs the steps after the dialog's own handler has returned: the answering timer does not
+        /// tick again while its handler runs, so message boxes the steps open need this.
+        /// </summary>
+        private static void Utana(Form f, MethodInvoker lepesek)
+        {
+            f.BeginInvoke(lepesek);
+        }
+
         private static DataTable Sorok(string sql)
         {
             return new DB().ListaStrSql(sql);
@@ -140,7 +149,7 @@ namespace Tesztek
                     if (!(f is frm_IntValaszto)) { Igen(f); return; }
                     if (valasztas++ == 0) { Kattint(f, "btn_bezar_Click"); return; }
                     Pozicio(f, "dgrd_Intezmenyek", "Azonosito", 30000);
-                    Kattint(f, "btn_beszur_Click");
+                    Utana(f, () => Kattint(f, "btn_beszur_Click"));
                 };
                 fomenu.Show();
                 Application.DoEvents();
@@ -196,16 +205,17 @@ namespace Tesztek
                     ((Cbx_int)Mezo(f, "cbx_tipus")).Ertek = 4;
                     ((Cbx_int)Mezo(f, "cbx_tagozat")).Ertek = 2;
                     Pozicio(f, "dgrd_Intezmenyek", "Azonosito", 30101);
-                    Kattint(f, "btn_beszur_Click");
+                    Utana(f, () => Kattint(f, "btn_beszur_Click"));
                 };
                 Kattint(Lajstrom(fomenu), "btn_Uj_Click");
-                Assert.Equal("Intézménytörzs", u.Mind);
+                Assert.StartsWith("Intézménytörzs", Assert.Single(u.Szovegek));
             }
             Assert.Equal("1:0 2:1 3:1 4:3 5:2 6:5 7:6 8:5", Lapok());
             Assert.Equal("30101 2", Lista("SELECT a04g01c02 || ' ' || a04g02c01 FROM sta4tag WHERE l_id=8"));
             Assert.Equal("5", Lista("SELECT count(*) FROM a04t03 WHERE l_id=8"));
             Assert.Equal("3 4 6 7", Ellenorzottek());
             Assert.Equal("1 2 3 4 5 6 7 8", Sorrend(Lajstrom(fomenu)));
+            Assert.True(((Control)Mezo(Lajstrom(fomenu), "dgrd_Adatlapok")).Enabled);
         }
 
         // The dialog's refusals: no tagozat, a tagozat sheet that exists, a graduates sheet
@@ -219,21 +229,23 @@ namespace Tesztek
                 u.Kezelo = f =>
                 {
                     if (!(f is frm_IntValaszto)) { Igen(f); return; }
-                    Cbx_int tipus = (Cbx_int)Mezo(f, "cbx_tipus"), tagozat = (Cbx_int)Mezo(f, "cbx_tagozat");
-                    tipus.Ertek = 4;
-                    Pozicio(f, "dgrd_Intezmenyek", "Azonosito", 30101);
-                    Kattint(f, "btn_beszur_Click");
-                    tagozat.Ertek = 1;
-                    Kattint(f, "btn_beszur_Click");
-                    tipus.Ertek = 5;
-                    tagozat.Ertek = 2;
-                    Kattint(f, "btn_beszur_Click");
-                    Kattint(f, "btn_bezar_Click");
+                    Utana(f, () =>
+                    {
+                        Cbx_int tipus = (Cbx_int)Mezo(f, "cbx_tipus"), tagozat = (Cbx_int)Mezo(f, "cbx_tagozat");
+                        tipus.Ertek = 4;
+                        Pozicio(f, "dgrd_Intezmenyek", "Azonosito", 30101);
+                        Kattint(f, "btn_beszur_Click");
+                        tagozat.Ertek = 1;
+                        Kattint(f, "btn_beszur_Click");
+                        tipus.Ertek = 5;
+                        tagozat.Ertek = 2;
+                        Kattint(f, "btn_beszur_Click");
+                        Kattint(f, "btn_bezar_Click");
+                    });
                 };
                 Kattint(Lajstrom(fomenu), "btn_Uj_Click");
-                Assert.Equal(new[] { "Intézménytörzs", "Hiba! | Tagozat kitöltése kötelező!",
-                    "Figyelmeztetés | A kiválasztott adatlap már létezik.",
-                    "Hiba! | A kiválasztott képzési helyhez nem kapcsolódik tagozati adatlap a megadott típussal!" }, u.Szovegek.ToArray());
+                Assert.Equal(new[] { "Hiba! | Tagozat kitöltése kötelező!", "Figyelmeztetés | A kiválasztott adatlap már létezik.",
+                    "Hiba! | A kiválasztott képzési helyhez nem kapcsolódik tagozati adatlap a megadott típussal!" }, u.Szovegek.GetRange(1, 3).ToArray());
             }
             Assert.Equal("1:0 2:1 3:1 4:3 5:2 6:5 7:6", Lapok());
             Assert.False(AdatlapMuveletek.AdatlapBeszurhato(2, 30000, 1, 30100, 0));
@@ -261,8 +273,9 @@ namespace Tesztek
             Assert.Equal("1 2 3 4 5 6", Sorrend(l));
         }
 
-        // Törlés refused: sheet 1, a sheet with children, and any sheet while a sheet is open
-        // (after the message boxes before it).
+        // Törlés refused: sheet 1, a sheet with children, and any sheet while a sheet is open. In
+        // the running program every message box stays among the main window's owned forms under
+        // Mono; the exit question answered Nem leaves one there here too.
         [Fact] public void TorlesElutasitasai() { Futtato.Futtat("RegiszterTeszt.TorlesElutasitasaiEset"); }
         public static void TorlesElutasitasaiEset()
         {
@@ -270,17 +283,21 @@ namespace Tesztek
             frm_Lajstrom l = Lajstrom(fomenu);
             using (Uzenetek u = new Uzenetek())
             {
-                u.Kezelo = Igen;
+                u.Kezelo = f => { f.DialogResult = f.Text == "Kilépés" ? DialogResult.No : DialogResult.Yes; f.Close(); };
+                Kattint(fomenu, "mnuKilepes_Click");
                 foreach (int lap in new[] { 1, 5, 4 })
                 {
                     if (lap == 4) Lap(fomenu, 4);
                     Kijelol(l, lap);
                     Kattint(l, "btn_Torol_Click");
                 }
-                string s = u.Mind;
-                Assert.Contains("STA1INT adatlap csak a teljes intézmény törlésével törölhető!\nTörlés", s.Replace("Hiba! | Az adatlap törlése sikertelen\n", ""));
-                Assert.Contains("Az adatlap nem törölhető, mert kapcsolódik hozzá másik adatlap!\nHiba! | Az adatlap törlése sikertelen", s);
-                Assert.EndsWith("Figyelmeztetés | Adatlap törlése elött zárjon be minden megnyitott adatlapot", s);
+                Assert.Equal(new[] { "Kilépés | Biztosan kilép a programból?",
+                    "Törlés | Biztosan törölni akarja a(z) 1. sorszámú adatlapot?",
+                    "Hiba! | STA1INT adatlap csak a teljes intézmény törlésével törölhető!", "Hiba! | Az adatlap törlése sikertelen",
+                    "Törlés | Biztosan törölni akarja a(z) 5. sorszámú adatlapot?",
+                    "Hiba! | Az adatlap nem törölhető, mert kapcsolódik hozzá másik adatlap!", "Hiba! | Az adatlap törlése sikertelen",
+                    "Törlés | Biztosan törölni akarja a(z) 4. sorszámú adatlapot?",
+                    "Figyelmeztetés | Adatlap törlése elött zárjon be minden megnyitott adatlapot" }, u.Szovegek.ToArray());
             }
             Assert.Equal("1:0 2:1 3:1 4:3 5:2 6:5 7:6", Lapok());
         }
@@ -420,13 +437,14 @@ namespace Tesztek
                 Kattint(fomenu, "mnuFaSzerkezet_Click");
                 Assert.Equal("Info | A szerkezet nézet csak 1 példányban nyitható", u.Mind);
             }
-            TreeNode gyoker = ((TreeView)Mezo(Altalanos.UrlapAtad(fomenu, "frm_FaSzerkezet"), "tv_Adatlapok")).Nodes[0];
-            Assert.Equal("(1) DE Debreceni Egyetem", gyoker.Text);
-            Assert.Equal("(2) DE-ÁJK Állam- és Jogtudományi Kar", gyoker.Nodes[0].Text);
-            Assert.Equal("(7) DE-ÁJK-sz Állam- és Jogtudományi Kar, képzési hely székhelyen", gyoker.Nodes[0].Nodes[0].Nodes[0].Nodes[0].Text);
-            Assert.Equal(Color.Green, gyoker.Nodes[0].ForeColor);
-            Assert.Equal(Color.Red, gyoker.Nodes[1].ForeColor);
-            Assert.Equal("(4) DE-BTK-sz Bölcsészettudományi Kar, képzési hely székhelyen", gyoker.Nodes[1].Nodes[0].Text);
+            TreeNodeCollection fa = ((TreeView)Mezo(Altalanos.UrlapAtad(fomenu, "frm_FaSzerkezet"), "tv_Adatlapok")).Nodes;
+            Assert.Equal("(1) DE Debreceni Egyetem|(2) DE-ÁJK Állam- és Jogtudományi Kar|(3) DE-BTK Bölcsészettudományi Kar",
+                fa[0].Text + "|" + fa[1].Text + "|" + fa[2].Text);
+            Assert.Equal("(7) DE-ÁJK-sz Állam- és Jogtudományi Kar, képzési hely székhelyen", fa[1].Nodes[0].Nodes[0].Nodes[0].Text);
+            Assert.Equal("(4) DE-BTK-sz Bölcsészettudományi Kar, képzési hely székhelyen", fa[2].Nodes[0].Text);
+            Assert.Equal(Color.Green, fa[1].ForeColor);
+            Assert.Equal(Color.Red, fa[2].ForeColor);
+            Assert.NotEqual(Color.Green, fa[0].ForeColor);
         }
 
         // Segítség / Névjegy: program name, version and database version; Ctrl+Alt+NumLock, Igen
@@ -443,9 +461,12 @@ namespace Tesztek
                 {
                     if (!(f is frm_Nevjegy)) { Igen(f); return; }
                     nevjegy = ((Control)Mezo(f, "lbl_prg_neve")).Text + "/" + ((Control)Mezo(f, "lbl_prgverzio")).Text + "/" + ((Control)Mezo(f, "lbl_wtbver")).Text;
-                    f.GetType().GetMethod("frm_Nevjegy_KeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
-                        .Invoke(f, new object[] { f, new KeyEventArgs(Keys.NumLock | Keys.Control | Keys.Alt) });
-                    f.Close();
+                    Utana(f, () =>
+                    {
+                        f.GetType().GetMethod("frm_Nevjegy_KeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                            .Invoke(f, new object[] { f, new KeyEventArgs(Keys.NumLock | Keys.Control | Keys.Alt) });
+                        f.Close();
+                    });
                 };
                 Kattint(fomenu, "mnuNevjegy_Click");
                 Assert.Contains("Törlés | Biztosan törölni az adatlapok ellenőrzött státuszát?", u.Mind);

@@ -41,8 +41,10 @@ namespace Tesztek
                 Szovegek.Add(szoveg);
                 if (Kezelo != null) { Kezelo(f); continue; }
                 DialogResult v = valaszok.Count > 0 ? valaszok.Dequeue() : DialogResult.OK;
-                f.DialogResult = v;
-                f.Close();
+                // closed from the message loop, so that this handler returns and the timer ticks
+                // again for a message box that the closing code opens
+                Form ablak = f;
+                f.BeginInvoke((MethodInvoker)delegate { ablak.DialogResult = v; ablak.Close(); });
             }
         }
 

@@ -303,7 +303,6 @@ namespace zalvivik
             this.cbx_a04g02c01.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cbx_a04g02c01.Ertek = -1;
             this.cbx_a04g02c01.ForeColor = Color.FromArgb(0, 0, 0);
-            this.cbx_a04g02c01.ItemHeight = 13;
             this.cbx_a04g02c01.Location = new Point(88, 16);
             this.cbx_a04g02c01.Name = "cbx_a04g02c01";
             this.cbx_a04g02c01.ReadOnly = false;
