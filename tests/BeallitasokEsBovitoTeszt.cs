@@ -59,7 +59,7 @@ namespace Tesztek
                 Kattint(fomenu, "mnuBeallParam_Click");
                 // kept for the running program only
                 Assert.False(PrgParameterek.Eszkoztar);
-                Assert.Equal(Color.Yellow.ToArgb(), PrgParameterek.Szin_UrlapHatter.ToArgb());
+                Assert.Equal(Color.Yellow.ToArgb(), new frm_Beallitas().BackColor.ToArgb());   // a form opened afterwards
                 Assert.True((bool)new DB().ListaStrSql("SELECT Eszkoztar FROM Parameterek").Rows[0][0]);
 
                 Kattint(fomenu, "mnuBeallMent_Click");

@@ -1,3 +1,4 @@
+extern alias bovito;
 using System;
 using System.Data;
 using System.IO;
@@ -23,6 +24,7 @@ namespace Tesztek
         [Fact] public void HallgatoiListaUjEsTorles() { Futtato.Futtat("HallgatoiTeszt.HallgatoiListaUjEsTorlesEset"); }
         [Fact] public void VegzettsegListaUj() { Futtato.Futtat("HallgatoiTeszt.VegzettsegListaUjEset"); }
         [Fact] public void ImportJoEsHibasFajl() { Futtato.Futtat("HallgatoiTeszt.ImportJoEsHibasFajlEset"); }
+        [Fact] public void ImportAFrissitoSzabalyaival() { Futtato.Futtat("HallgatoiTeszt.ImportAFrissitoSzabalyaivalEset"); }
         [Fact] public void StatisztikaiTablakFeltoltese() { Futtato.Futtat("HallgatoiTeszt.StatisztikaiTablakFeltolteseEset"); }
         [Fact] public void HianyzoLapNemTolt() { Futtato.Futtat("HallgatoiTeszt.HianyzoLapNemToltEset"); }
         [Fact] public void EllenorzoSzabalyokElutasitjak() { Futtato.Futtat("HallgatoiTeszt.EllenorzoSzabalyokElutasitjakEset"); }
@@ -173,6 +175,19 @@ namespace Tesztek
                 Assert.Equal("1:régi", Lista("SELECT HallgID || ':' || HallgAzon FROM Hallgatok"));
                 Assert.Equal("1", Lista("SELECT HallgID FROM HallgatoVegzettsegek"));
                 Assert.Equal("", u.Mind);
+            }
+        }
+
+        // the updater rewrites the programme-type checks to name the level of the programme (KepzesSzint)
+        public static void ImportAFrissitoSzabalyaivalEset()
+        {
+            using (Uzenetek u = new Uzenetek(DialogResult.Yes))
+            {
+                new bovito::FS08_Bovito.Bovito();
+                Fajl("jo.mdb", "INSERT INTO Hallgatok VALUES (" + Ertekek(Hallgato) + ")",
+                    "INSERT INTO HallgatoVegzettsegek VALUES (" + Ertekek(Vegzett) + ")");
+                Assert.Equal("", Importal("jo.mdb"));
+                Assert.Equal("1:A-001", Lista("SELECT HallgID || ':' || HallgAzon FROM Hallgatok"));
             }
         }
 

@@ -302,10 +302,10 @@ namespace zalvivik.HallgatoiAdatok {
                             folyParam.TablaNev = row["Tabla1"].ToString();
                             FolyParam.FolyamatLeiras="Hallgatói adatok ellenőrzése ("+row["MezoNev1"].ToString()+")";
                             sql = "SELECT HallgID FROM "+row["Tabla1"];
-                            if (row["MezoNev1"].ToString().IndexOf("Honositott")!=-1)
+                            if (row["MezoNev1"].ToString().IndexOf("Honositott")!=-1 || row["MezoNev1"].ToString().IndexOf("ProgramTipus")!=-1)
                             {
                                 sql += " LEFT OUTER JOIN Szakok ON "+row["Tabla1"]+".";
-                                sql += row["MezoNev1"].ToString().Substring(0,5)+"_VegzKod=Szakok.Sorszam";;
+                                sql += row["MezoNev1"].ToString().Substring(0,5)+(row["MezoNev1"].ToString().StartsWith("szak")?"_SzakKod":"_VegzKod")+"=Szakok.Sorszam";;
                             }
                             sql += " WHERE " + row["KotelezoFelt"] + " AND (" + row["MezoNev1"] + " IS NULL OR "+
                                 row["MezoNev1"].ToString()+(row["MezoNev1"].ToString().IndexOf("Tagozat")>-1? "=0)":"=-1)");
@@ -322,10 +322,10 @@ namespace zalvivik.HallgatoiAdatok {
                             if (Altalanos.Konv_bool(row["KotelezoFeltInv"]))
                             {
                                 sql = "SELECT HallgID FROM " + row["Tabla1"];
-                                if (row["MezoNev1"].ToString().IndexOf("Honositott")!=-1)
+                                if (row["MezoNev1"].ToString().IndexOf("Honositott")!=-1 || row["MezoNev1"].ToString().IndexOf("ProgramTipus")!=-1)
                                 {
                                     sql += " LEFT OUTER JOIN Szakok ON "+row["Tabla1"]+".";
-                                    sql += row["MezoNev1"].ToString().Substring(0,5)+"_VegzKod=Szakok.Sorszam";;
+                                    sql += row["MezoNev1"].ToString().Substring(0,5)+(row["MezoNev1"].ToString().StartsWith("szak")?"_SzakKod":"_VegzKod")+"=Szakok.Sorszam";;
                                 }
                                 sql += " WHERE " + FeltInv(row["KotelezoFelt"].ToString(), 0) + " AND (" + row["MezoNev1"] + " IS NOT NULL AND " +
                                     row["MezoNev1"].ToString()+(row["MezoNev1"].ToString().IndexOf("Tagozat")>-1? "<>0)":"<>-1)");
