@@ -58,9 +58,9 @@ namespace CrystalDecisions.CrystalReports.Engine
 			// Mono's printer Graphics (libgdiplus) draws text as if the page unit were the point while it
 			// scales shapes and clips from 1/100 inch: drawing in points, scaled to 1/100 inch, puts both right
 			// (the Graphics is the same on every page).
-//X
+			e.Graphics.PageUnit = GraphicsUnit.Point;
 			e.Graphics.ResetTransform();
-//X
+			e.Graphics.ScaleTransform(72f / 100, 72f / 100);
 			using (Font betu = new Font(FontFamily.GenericSansSerif, 8))
 			{
 				float y = e.MarginBounds.Top;

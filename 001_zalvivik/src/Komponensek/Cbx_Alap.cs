@@ -20,6 +20,7 @@ namespace zalvivik.Komponensek
             base.OnKeyDown(e);
             if (base.Enabled && e.KeyCode == Keys.Enter)
             {
+                e.SuppressKeyPress = true; // Mono: az Enter leütése a szövegmezőben törölné a kiválasztást
                 SendKeys.Send("{TAB}");
             }
         }

@@ -212,8 +212,8 @@ namespace zalvivik.Nyomtatas
 
             // Mono (libgdiplus) a nyomtatón a szöveget pontban helyezi el, a vonalakat 1/100 hüvelykben:
             // pontban rajzolva, 0,72-es nagyítással mindkettő 1/100 hüvelyk
-//X
-//X
+            e.Graphics.PageUnit = GraphicsUnit.Point;
+            e.Graphics.ScaleTransform(0.72f, 0.72f);
             e.Graphics.SetClip(r);
             Point ptOffset=new Point(-rgPagePrintingOffsets[_iCurrentPageIndex].X, -rgPagePrintingOffsets[_iCurrentPageIndex].Y);
             ptOffset.Offset(r.X, r.Y+feljecEltolas);
@@ -222,7 +222,7 @@ namespace zalvivik.Nyomtatas
             Font fnt = new Font("Microsoft Sans Serif", 8.25f);
             e.Graphics.DrawString(fejlec,fnt, new SolidBrush(cimkeVonalSzin),e.PageSettings.Margins.Left, e.PageSettings.Margins.Top);
             DrawForm(e.Graphics, ptOffset);
-            e.Graphics.DrawString(System.DateTime.Today.ToShortDateString(), fnt, new SolidBrush(cimkeVonalSzin),e.PageSettings.Margins.Left,e.PageBounds.Height-e.PageSettings.Margins.Bottom-lablecEltolas);
+            e.Graphics.DrawString(System.DateTime.Today.ToShortDateString(), fnt, new SolidBrush(cimkeVonalSzin),e.PageSettings.Margins.Left,e.MarginBounds.Bottom-lablecEltolas);
             // Set if there are more pages left to print
             e.HasMorePages = (_iCurrentPageIndex < (rgPagePrintingOffsets.Length - 1));
 
