@@ -1,7 +1,8 @@
--- fs08_hallgatoi.mdb: the student data file of the updater (no database password), the kind of
--- file the main program imports (Hallgatoi.cs). Hallgatok and HallgatoVegzettsegek have exactly the
--- structure of the wtb tables; intezmenyek and Szakok are updated by the updater (Bovito.cs); the
--- other tables are the lookups that Hallg_Ellenorzes.Tabla2 names. Copies of wtb_1a_tablak.sql.
+-- Tables of both zalvivik.wtb and fs08_hallgatoi.mdb (the student data file of the updater, no
+-- database password, the kind of file the main program imports, Hallgatoi.cs): the student tables,
+-- which the import compares column by column; intezmenyek and Szakok, which the updater updates in
+-- both files (Bovito.cs); the lookups that Hallg_Ellenorzes.Tabla2 names (its checks join them in
+-- the imported file).
 
 -- Student data: the same columns, order and types as the updater's Hallgatok_Temp and
 -- HallgatoVegzettsegek_Temp (Hallgatoi.SzerkezetEll compares them with the imported file).

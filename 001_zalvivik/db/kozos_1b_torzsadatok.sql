@@ -1,4 +1,4 @@
--- fs08_hallgatoi.mdb: rows of the lookup tables (copies of wtb_1b_torzsadatok.sql). No students.
+-- Rows of the tables of kozos_1a_tablak.sql, in both database files. No students.
 
 INSERT INTO intezmenyek (Azonosito, Azonosito_OM, Tipus, Szint, Rovid_nev, Rnint, Rnkar, Fennt1, Fennt2, Fennt3, Tudter, Megye,
 	Nev, Vezeto, Irsz, Szekhely, Kozterulet, Hazszam, Telefon_01, Telefon_02, Telefon_03, Fax, UtolagFelvett, OM_fin) VALUES
