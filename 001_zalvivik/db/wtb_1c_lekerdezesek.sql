@@ -169,7 +169,8 @@ FROM KepzesSzintek
 WHERE RovNev IN ('a', 'f', 'e', 'b', 'o', 'm', 's');
 
 -- Levels for frm_SzakValaszto: those whose letter is in szintek and that have a programme
--- (szakE 1), a degree (2) or a field of science (3).
+-- (szakE 1), a degree (2) or a field of science (3), after '-' (-1, every level: the picker always
+-- adds '-' to szintek, and its name search filters by level unless the level is -1).
 INSERT INTO __procedures (name, params, body) VALUES
 ('ne_KepzesSzintLista', 'szakE Long, szintek Text(255)',
 'SELECT KepzesSzintek.Azonosito AS Ertek, KepzesSzintek.Megnevezes AS Szoveg
@@ -177,7 +178,8 @@ FROM KepzesSzintek
 WHERE instr(upper(szintek), upper(KepzesSzintek.RovNev)) > 0
 	AND EXISTS (SELECT 1 FROM Szakok WHERE Szakok.KepzesSzint = KepzesSzintek.RovNev
 		AND ((szakE = 1 AND Szakok.SzakHiv IS NOT NULL) OR (szakE = 2 AND Szakok.VegzHiv IS NOT NULL) OR szakE = 3))
-ORDER BY KepzesSzintek.Azonosito');
+UNION ALL SELECT -1, ''-'' WHERE instr(szintek, ''-'') > 0
+ORDER BY 1');
 
 -- ---------------------------------------------------------------------------------------------
 -- Field rules of the sheet forms (tbl_StaAlap.TipusFeltoltes)

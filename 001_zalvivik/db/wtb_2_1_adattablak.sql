@@ -1,6 +1,7 @@
 -- Fixed data tables of the sheets (def_Tablak.TablaSzerkezet 2, Bovitheto 0): one row per table row
 -- (s_id 1..Sorok, inserted by AdatlapMuveletek.AdatlapBeszuras when a sheet is created), cells o01..oNN,
--- 0 when inserted (Access's default for Number fields), so sums over unsaved tables (a04t04 = _e + _u) hold.
+-- 0 when inserted (Access's default for Number fields), so sums over unsaved tables (a04t04 = _e + _u) hold;
+-- the computed quotient a03t16.o04 stays empty until computed.
 -- Column counts and row counts follow the row indexes and columns that Ellenorzes/Osszesitesek.cs reads
 -- and writes (see wtb_2_2_tablak.sql for the row counts). Cells are INT (Access Long): the totals cast
 -- a01t24/a02t22/a03t26 o01..o08 with (int). a03t16.o04 is a quotient (def_CalcMezok) and is DOUBLE.
@@ -40,7 +41,7 @@ CREATE TABLE a03t15 (int_id INT NOT NULL, l_id INT NOT NULL, s_id INT NOT NULL,
 	o11 INT DEFAULT 0, o12 INT DEFAULT 0, o13 INT DEFAULT 0, o14 INT DEFAULT 0, o15 INT DEFAULT 0, o16 INT DEFAULT 0, o17 INT DEFAULT 0, o18 INT DEFAULT 0,
 	PRIMARY KEY (int_id, l_id, s_id));
 CREATE TABLE a03t16 (int_id INT NOT NULL, l_id INT NOT NULL, s_id INT NOT NULL,
-	o01 INT DEFAULT 0, o02 INT DEFAULT 0, o03 INT DEFAULT 0, o04 DOUBLE DEFAULT 0,
+	o01 INT DEFAULT 0, o02 INT DEFAULT 0, o03 INT DEFAULT 0, o04 DOUBLE,
 	PRIMARY KEY (int_id, l_id, s_id));
 CREATE TABLE a03t18 (int_id INT NOT NULL, l_id INT NOT NULL, s_id INT NOT NULL,
 	o01 INT DEFAULT 0, o02 INT DEFAULT 0, o03 INT DEFAULT 0,

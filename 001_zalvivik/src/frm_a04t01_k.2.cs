@@ -382,6 +382,7 @@ namespace zalvivik
 
                             this.s1o01EngedelyezettChanged(null, null);
                             this.s1o16o21EngedelyezettChanged(null, null);
+                            this.s1o04EngedelyezettChanged(null, null); // Mono: a kötés csak a saját eseményére frissül
                         }
                         else if (Altalanos.Konv_int(row["o02"]) == 2)
                         {
@@ -417,6 +418,7 @@ namespace zalvivik
 
                             this.s2o01EngedelyezettChanged(null, null);
                             this.s2o16o21EngedelyezettChanged(null, null);
+                            this.s2o04EngedelyezettChanged(null, null); // Mono: a kötés csak a saját eseményére frissül
                         }
                     }
 
