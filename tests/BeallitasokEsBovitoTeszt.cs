@@ -10,6 +10,8 @@ using Xunit;
 using zalvivik;
 using zalvivik.Komponensek;
 
+using static Tesztek.Seged;
+
 namespace Tesztek
 {
     /// <summary>
@@ -18,17 +20,6 @@ namespace Tesztek
     /// </summary>
     public class BeallitasokEsBovitoTeszt
     {
-        private static object Mezo(object o, string nev)
-        {
-            return o.GetType().GetField(nev, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
-        /// <summary>Runs a form's private event handler, as a click on its menu item or label.</summary>
-        private static void Kattint(object o, string kezelo)
-        {
-            ((EventHandler)Delegate.CreateDelegate(typeof(EventHandler), o, kezelo))(o, EventArgs.Empty);
-        }
-
         /// <summary>Answers Yes to message boxes and OK to other dialogs (the colour dialog).</summary>
         private static void Valasz(Form f)
         {

@@ -11,6 +11,8 @@ using zalvivik.Komponensek;
 using zalvivik.HallgatoiAdatok;
 using zalvivik.Tablak;
 
+using static Tesztek.Seged;
+
 namespace Tesztek
 {
     /// <summary>
@@ -41,16 +43,7 @@ namespace Tesztek
         private static readonly object[] Vegzett = { 1, 40000, 40101, 2, 1981, 1, 348, -1, 1, 1, 2, -1, 0, 1, 1, 1,
             0, -1, -1, -1, -1, -1, -1, -1 };
 
-        private static object Mezo(object o, string nev)
-        {
-            return o.GetType().GetField(nev, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
 
-        private static void Kattint(object o, string kezelo)
-        {
-            o.GetType().GetMethod(kezelo, BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(o, new object[] { null, EventArgs.Empty });
-        }
 
         /// <summary>Answers Yes to a message box (and OK to the others) after the current tick.</summary>
         private static void Igen(Form f)
@@ -59,10 +52,6 @@ namespace Tesztek
             f.BeginInvoke(new MethodInvoker(() => { f.DialogResult = DialogResult.Yes; f.Close(); }));
         }
 
-        private static string Lista(string sql)
-        {
-            return string.Join(" ", Array.ConvertAll(new DB().ListaStrSql(sql).Select(), r => r[0].ToString()));
-        }
 
         /// <summary>The row's values from ertekek, the keys (HallgID, Int_Id, KepzHelyAzon) left as they are.</summary>
         private static void Kitolt(DataRow sor, object[] ertekek)

@@ -9,6 +9,8 @@ using zalvivik;
 using zalvivik.Komponensek;
 using zalvivik.Tablak;
 
+using static Tesztek.Seged;
+
 namespace Tesztek
 {
     /// <summary>
@@ -19,12 +21,6 @@ namespace Tesztek
     /// </summary>
     public class MentesTeszt
     {
-        private static void Kattint(object o, string kezelo)
-        {
-            o.GetType().GetMethod(kezelo, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance)
-                .Invoke(o, new object[] { null, EventArgs.Empty });
-        }
-
         /// <summary>
         /// Answers the message boxes in turn (then Yes) on their own thread, since the package
         /// receipt asks from its worker thread; the progress window is left to close itself and
@@ -43,10 +39,6 @@ namespace Tesztek
             return u;
         }
 
-        private static string Lista(string sql)
-        {
-            return string.Join(" ", Array.ConvertAll(new DB().ListaStrSql(sql).Select(), r => r[0].ToString()));
-        }
 
         private static string Lapok()
         {

@@ -14,6 +14,8 @@ using zalvivik.Ellenorzes;
 using zalvivik.Komponensek;
 using zalvivik.Tablak;
 
+using static Tesztek.Seged;
+
 namespace Tesztek
 {
     /// <summary>
@@ -25,17 +27,7 @@ namespace Tesztek
         private static readonly string PdfMappa =
             Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
 
-        private static object Mezo(object o, string nev)
-        {
-            return o.GetType().GetField(nev, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
-        }
 
-        /// <summary>Runs a form's event handler, as a click on its button or menu item.</summary>
-        private static void Kattint(object o, string kezelo)
-        {
-            o.GetType().GetMethod(kezelo, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance)
-                .Invoke(o, new object[] { null, EventArgs.Empty });
-        }
 
         private static void Sql(string sql)
         {

@@ -7,6 +7,8 @@ using Xunit;
 using zalvivik;
 using zalvivik.Komponensek;
 
+using static Tesztek.Seged;
+
 namespace Tesztek
 {
     /// <summary>
@@ -16,18 +18,6 @@ namespace Tesztek
     /// </summary>
     public class RegiszterTeszt
     {
-        private static object Mezo(object o, string nev)
-        {
-            return o.GetType().GetField(nev, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
-        }
-
-        /// <summary>Runs a form's event handler, as a click on its button or menu item.</summary>
-        private static void Kattint(object o, string kezelo)
-        {
-            o.GetType().GetMethod(kezelo, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance)
-                .Invoke(o, new object[] { null, EventArgs.Empty });
-        }
-
         /// <summary>Answers Yes (OK) to every message box.</summary>
         private static void Igen(Form f)
         {
@@ -49,10 +39,6 @@ namespace Tesztek
             return new DB().ListaStrSql(sql);
         }
 
-        private static string Lista(string sql)
-        {
-            return string.Join(" ", Array.ConvertAll(Sorok(sql).Select(), r => r[0].ToString()));
-        }
 
         /// <summary>l_id:kapcs1 of every sheet, in sheet order.</summary>
         private static string Lapok()

@@ -8,6 +8,8 @@ using zalvivik.Ellenorzes;
 using zalvivik.Komponensek;
 using zalvivik.Tablak;
 
+using static Tesztek.Seged;
+
 namespace Tesztek
 {
     /// <summary>
@@ -18,27 +20,12 @@ namespace Tesztek
     /// </summary>
     public class TablakTeszt
     {
-        private static object Mezo(object o, string nev)
-        {
-            return o.GetType().GetField(nev, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
-        }
-
-        private static void Kattint(object o, string kezelo)
-        {
-            o.GetType().GetMethod(kezelo, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance)
-                .Invoke(o, new object[] { null, EventArgs.Empty });
-        }
-
         /// <summary>Types a value into a dialog's text box.</summary>
         private static void Ir(Form f, string mezo, string ertek)
         {
             ((Tbx_string)Mezo(f, mezo)).Ertek = ertek;
         }
 
-        private static string Lista(string sql)
-        {
-            return string.Join(" ", Array.ConvertAll(new DB().ListaStrSql(sql).Select(), r => r[0].ToString()));
-        }
 
         /// <summary>
         /// Answers the message boxes: No to a close prompt, Yes otherwise; the progress windows close

@@ -10,6 +10,8 @@ using zalvivik.Ellenorzes;
 using zalvivik.Komponensek;
 using zalvivik.Tablak;
 
+using static Tesztek.Seged;
+
 namespace Tesztek
 {
     /// <summary>
@@ -20,17 +22,6 @@ namespace Tesztek
     /// </summary>
     public class VizsgalatTeszt
     {
-        private static object Mezo(object o, string nev)
-        {
-            return o.GetType().GetField(nev, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
-        }
-
-        private static void Kattint(object o, string kezelo)
-        {
-            o.GetType().GetMethod(kezelo, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance)
-                .Invoke(o, new object[] { null, EventArgs.Empty });
-        }
-
         /// <summary>
         /// Answers every message box with Yes, the overwrite question with No; the progress windows
         /// close themselves. The transfer's error list is noted (handover button shown or not) and
@@ -55,10 +46,6 @@ namespace Tesztek
             return u;
         }
 
-        private static string Lista(string sql)
-        {
-            return string.Join(" ", Array.ConvertAll(new DB().ListaStrSql(sql).Select(), r => r[0].ToString()));
-        }
 
         private static void Ertek(string tabla, int lap, int sor, string oszlop, int ertek)
         {
