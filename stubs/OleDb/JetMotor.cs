@@ -5,7 +5,6 @@
  * (CREATE PROCEDURE stores a row in __procedures, ALTER TABLE ... ALTER COLUMN rebuilds the table),
  * turns SQLite errors into OleDbException with Jet's error codes, and reads results with the .NET
  * types Jet gives (declared column types; computed integers as Int32).
- * Set JET_STANDIN_TRACE to a file name (or "-" for stderr) to log each statement.
  */
 using System;
 using System.Collections.Generic;
@@ -36,9 +35,6 @@ namespace System.Data.OleDb
 
 	internal static class JetMotor
 	{
-		private static readonly string naplo = Environment.GetEnvironmentVariable("JET_STANDIN_TRACE");
-		private static readonly object naploZar = new object();
-
 		#region Running
 		/// <summary>Runs plain SQLite SQL without translation.</summary>
 		internal static int Parancs(OleDbConnection k, string sql)
@@ -173,7 +169,6 @@ namespace System.Data.OleDb
 				sc.CommandText = sql;
 				for (int i = 0; i < ertekek.Count; i++)
 					sc.Parameters.Add(new SqliteParameter("@__p" + i, Normal(ertekek[i])));
-				Naplo(sql, ertekek);
 				try
 				{
 					return sc.ExecuteNonQuery();
@@ -295,7 +290,6 @@ namespace System.Data.OleDb
 			sc.CommandText = sql;
 			for (int i = 0; i < kotes.Count; i++)
 				sc.Parameters.Add(new SqliteParameter("@__p" + i, kotes[i]));
-			Naplo(c.CommandType == CommandType.StoredProcedure ? "[" + c.CommandText + "] " + sql : sql, kotes);
 			return sc;
 		}
 
@@ -334,13 +328,11 @@ namespace System.Data.OleDb
 			if (jel.Count < 4 || jel[0].Csoport || jel[1].Csoport) return false;
 			if (jel[0].Token.SzoE("CREATE") && (jel[1].Token.SzoE("PROCEDURE") || jel[1].Token.SzoE("PROC")))
 			{
-				Naplo(szoveg, null);
 				EljarasKeszites(k, fa, jel);
 				return true;
 			}
 			if (jel.Count >= 6 && jel[0].Token.SzoE("ALTER") && jel[1].Token.SzoE("TABLE") && !jel[3].Csoport && jel[3].Token.SzoE("ALTER"))
 			{
-				Naplo(szoveg, null);
 				OszlopModositas(k, jel);
 				return true;
 			}
@@ -641,7 +633,6 @@ namespace System.Data.OleDb
 			int sor = uzenet.IndexOf('\n');
 			if (uzenet.StartsWith("SQLite error") && sor >= 0) uzenet = uzenet.Substring(sor + 1).Trim();
 			else uzenet = uzenet.Replace("\r", "").Replace('\n', ' ').Trim();
-			Naplo("HIBA: " + uzenet + " -- " + sql, null);
 			string kis = uzenet.ToLowerInvariant();
 			int kod = OleDbException.Altalanos;
 			Match m = Regex.Match(uzenet, "^(table|view|index|trigger) \"?([^\" ]+)\"? already exists");
@@ -657,25 +648,6 @@ namespace System.Data.OleDb
 			else if (kis.Contains("locked") || kis.Contains("busy"))
 				uzenet = "Could not update; currently locked. (" + uzenet + ")";
 			return new OleDbException(uzenet, kod, e);
-		}
-
-		private static void Naplo(string szoveg, IList<object> ertekek)
-		{
-			if (string.IsNullOrEmpty(naplo)) return;
-			string s = szoveg;
-			if (ertekek != null && ertekek.Count > 0)
-			{
-				List<string> l = new List<string>();
-				foreach (object o in ertekek) l.Add(o == null || o is DBNull ? "NULL" : o.ToString());
-				s += "  [" + string.Join(", ", l.ToArray()) + "]";
-			}
-			lock (naploZar)
-			{
-				if (naplo == "-")
-					Console.Error.WriteLine("JET: " + s);
-				else
-					File.AppendAllText(naplo, s + Environment.NewLine);
-			}
 		}
 		#endregion
 	}
