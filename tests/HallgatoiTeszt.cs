@@ -64,16 +64,6 @@ namespace Tesztek
             return string.Join(",", Array.ConvertAll(ertekek, e => e is string ? "'" + e + "'" : e.ToString()));
         }
 
-        /// <summary>The institution 40000 with a training site (3), its day-time sheet (4) and graduates' sheet (5).</summary>
-        private static void Lapok()
-        {
-            AdatlapMuveletek.AdatlapBeszuras(1, 40000, 0, 40000, 0);
-            AdatlapMuveletek.AdatlapBeszuras(2, 40000, 1, 40100, 0);
-            AdatlapMuveletek.AdatlapBeszuras(3, 40000, 2, 40101, 0);
-            AdatlapMuveletek.AdatlapBeszuras(4, 40000, 3, 40101, 1);
-            AdatlapMuveletek.AdatlapBeszuras(5, 40000, 4, 40101, 1);
-        }
-
         /// <summary>A student file: a copy of the built fs08_hallgatoi.mdb with the given SQL run in it.</summary>
         private static void Fajl(string nev, params string[] sqlek)
         {
@@ -185,7 +175,7 @@ namespace Tesztek
             using (Uzenetek u = new Uzenetek())
             {
                 u.Kezelo = Igen;
-                Lapok();
+                Lapok(40000, 5);
                 new DB().FuttatStrSql("INSERT INTO Hallgatok VALUES (" + Ertekek(Hallgato) + ")");
                 new DB().FuttatStrSql("INSERT INTO HallgatoVegzettsegek VALUES (" + Ertekek(Vegzett) + ")");
 
@@ -209,7 +199,7 @@ namespace Tesztek
             using (Uzenetek u = new Uzenetek())
             {
                 u.Kezelo = Igen;
-                Lapok();
+                Lapok(40000, 5);
                 object[] levelezo = (object[])Hallgato.Clone();
                 levelezo[37] = 2;   // TagozatAzon: levelező, which has no sheet
                 new DB().FuttatStrSql("INSERT INTO Hallgatok VALUES (" + Ertekek(levelezo) + ")");

@@ -86,22 +86,13 @@ namespace Tesztek
         /// </summary>
         private static frm_Fomenu Fomenu()
         {
-            AdatlapMuveletek.AdatlapBeszuras(1, 30000, 0, 30000, 0);
-            AdatlapMuveletek.AdatlapBeszuras(2, 30000, 1, 30100, 0);
-            AdatlapMuveletek.AdatlapBeszuras(2, 30000, 1, 30200, 0);
-            AdatlapMuveletek.AdatlapBeszuras(3, 30000, 3, 30201, 0);
-            AdatlapMuveletek.AdatlapBeszuras(3, 30000, 2, 30101, 0);
-            AdatlapMuveletek.AdatlapBeszuras(4, 30000, 5, 30101, 1);
-            AdatlapMuveletek.AdatlapBeszuras(5, 30000, 6, 30101, 1);
+            KetKar();
             DB db = new DB();
             db.FuttatStrSql("UPDATE sta2kar SET a02g02c01='Szabó Péter', a02g02c03='52/333-444' WHERE l_id=2");
             db.FuttatStrSql("UPDATE sta3kep SET a03g02c03='Debrecen' WHERE l_id=5");
             db.FuttatStrSql("UPDATE a04t09 SET o01=12, o02=7 WHERE l_id=6 AND s_id=1");
             db.FuttatStrSql("UPDATE a04t09 SET o02=34 WHERE l_id=6 AND s_id=2");
-            frm_Fomenu fomenu = new frm_Fomenu();
-            fomenu.Show();
-            Application.DoEvents();
-            return fomenu;
+            return Foablak();
         }
 
         private static frm_Lajstrom Lajstrom(frm_Fomenu fomenu, int lap)

@@ -64,24 +64,8 @@ namespace Tesztek
         /// </summary>
         private static frm_Fomenu Fomenu(bool csakIntezmeny = false)
         {
-            AdatlapMuveletek.AdatlapBeszuras(1, 30000, 0, 30000, 0);
-            if (!csakIntezmeny)
-            {
-                AdatlapMuveletek.AdatlapBeszuras(2, 30000, 1, 30100, 0);
-                AdatlapMuveletek.AdatlapBeszuras(3, 30000, 2, 30101, 0);
-                AdatlapMuveletek.AdatlapBeszuras(4, 30000, 3, 30101, 1);
-            }
-            frm_Fomenu fomenu = new frm_Fomenu();
-            fomenu.Show();
-            Application.DoEvents();
-            return fomenu;
-        }
-
-        private static Form Lap(frm_Fomenu fomenu, int lap)
-        {
-            AdatlapMuveletek.AdatlapMegnyitas(fomenu, 30000, lap);
-            Application.DoEvents();
-            return fomenu.ActiveMdiChild;
+            Lapok(30000, csakIntezmeny ? 1 : 4);
+            return Foablak();
         }
 
         private static string Pdftotext(string fajl, string kapcsolo)

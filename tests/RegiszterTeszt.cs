@@ -58,42 +58,16 @@ namespace Tesztek
                 new DB().FuttatStrSql("UPDATE " + t + " SET Ellenorizve=1");
         }
 
-        /// <summary>
-        /// The institution 30000 with the sheets the register's Új dialog makes: 1 institution,
-        /// 2 and 3 faculties, 4 a training site of 3, 5 a training site of 2, 6 its day-time
-        /// tagozat sheet and 7 that one's graduates sheet.
-        /// </summary>
-        private static void Intezmeny()
-        {
-            AdatlapMuveletek.AdatlapBeszuras(1, 30000, 0, 30000, 0);
-            AdatlapMuveletek.AdatlapBeszuras(2, 30000, 1, 30100, 0);
-            AdatlapMuveletek.AdatlapBeszuras(2, 30000, 1, 30200, 0);
-            AdatlapMuveletek.AdatlapBeszuras(3, 30000, 3, 30201, 0);
-            AdatlapMuveletek.AdatlapBeszuras(3, 30000, 2, 30101, 0);
-            AdatlapMuveletek.AdatlapBeszuras(4, 30000, 5, 30101, 1);
-            AdatlapMuveletek.AdatlapBeszuras(5, 30000, 6, 30101, 1);
-        }
-
         /// <summary>The main window on the institution, with its register open.</summary>
         private static frm_Fomenu Fomenu()
         {
-            Intezmeny();
-            frm_Fomenu fomenu = new frm_Fomenu();
-            fomenu.Show();
-            Application.DoEvents();
-            return fomenu;
+            KetKar();
+            return Foablak();
         }
 
         private static frm_Lajstrom Lajstrom(frm_Fomenu fomenu)
         {
             return (frm_Lajstrom)Altalanos.UrlapAtad(fomenu, "frm_Lajstrom");
-        }
-
-        private static Form Lap(frm_Fomenu fomenu, int lap)
-        {
-            AdatlapMuveletek.AdatlapMegnyitas(fomenu, 30000, lap);
-            Application.DoEvents();
-            return fomenu.ActiveMdiChild;
         }
 
         /// <summary>Makes the grid row with the given value current, as a click on it.</summary>

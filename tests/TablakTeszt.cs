@@ -51,30 +51,10 @@ namespace Tesztek
                 && !s.Contains("segédűrlap") && !s.Contains("kiválasztása")).ToArray());
         }
 
-        /// <summary>Institution 30000 with one sheet of each type: 1 .. 5 (tagozat sheets: nappali).</summary>
-        private static void Intezmeny()
-        {
-            AdatlapMuveletek.AdatlapBeszuras(1, 30000, 0, 30000, 0);
-            AdatlapMuveletek.AdatlapBeszuras(2, 30000, 1, 30100, 0);
-            AdatlapMuveletek.AdatlapBeszuras(3, 30000, 2, 30101, 0);
-            AdatlapMuveletek.AdatlapBeszuras(4, 30000, 3, 30101, 1);
-            AdatlapMuveletek.AdatlapBeszuras(5, 30000, 4, 30101, 1);
-        }
-
         private static frm_Fomenu Fomenu()
         {
-            Intezmeny();
-            frm_Fomenu fomenu = new frm_Fomenu();
-            fomenu.Show();
-            Application.DoEvents();
-            return fomenu;
-        }
-
-        private static Form Lap(frm_Fomenu fomenu, int lap)
-        {
-            AdatlapMuveletek.AdatlapMegnyitas(fomenu, 30000, lap);
-            Application.DoEvents();
-            return fomenu.ActiveMdiChild;
+            Lapok(30000, 5);
+            return Foablak();
         }
 
         private static Form Tabla(frm_Fomenu fomenu, Form lap, string tabla)
@@ -348,7 +328,7 @@ namespace Tesztek
         [Fact] public void AdatlapValaszto() { Futtato.Futtat("TablakTeszt.AdatlapValasztoEset"); }
         public static void AdatlapValasztoEset()
         {
-            Intezmeny();
+            Lapok(30000, 5);
             AdatlapMuveletek.AdatlapBeszuras(3, 30000, 2, 30102, 0);
             AdatlapMuveletek.AdatlapBeszuras(4, 30000, 6, 30102, 2);
             string sorok = "";

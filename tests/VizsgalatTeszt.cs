@@ -64,28 +64,10 @@ namespace Tesztek
             return Lista("SELECT l_id || ':' || Ellenorizve || ':' || Hiba FROM LajstromUnion ORDER BY l_id");
         }
 
-        /// <summary>Institution 30000: 1 institution, 2 faculty, 3 its training site (sta3kep).</summary>
-        private static void Intezmeny()
-        {
-            AdatlapMuveletek.AdatlapBeszuras(1, 30000, 0, 30000, 0);
-            AdatlapMuveletek.AdatlapBeszuras(2, 30000, 1, 30100, 0);
-            AdatlapMuveletek.AdatlapBeszuras(3, 30000, 2, 30101, 0);
-        }
-
         private static frm_Fomenu Fomenu()
         {
-            Intezmeny();
-            frm_Fomenu fomenu = new frm_Fomenu();
-            fomenu.Show();
-            Application.DoEvents();
-            return fomenu;
-        }
-
-        private static Form Lap(frm_Fomenu fomenu, int lap)
-        {
-            AdatlapMuveletek.AdatlapMegnyitas(fomenu, 30000, lap);
-            Application.DoEvents();
-            return fomenu.ActiveMdiChild;
+            Lapok(30000, 3);
+            return Foablak();
         }
 
         // Eszközök / Vizsgálat / Aktuális táblázat: a03t15 typed in and saved, checked automatically
@@ -244,7 +226,7 @@ namespace Tesztek
         [Fact] public void TaroltSzabalyok() { Futtato.Futtat("VizsgalatTeszt.TaroltSzabalyokEset"); }
         public static void TaroltSzabalyokEset()
         {
-            Intezmeny();
+            Lapok(30000, 3);
             AdatlapMuveletek.AdatlapBeszuras(3, 30000, 2, 30102, 0);
             Ertek("a03t39", 3, 1, "o01", 4);
             Ertek("a03t39", 3, 1, "o03", 6);
@@ -275,7 +257,7 @@ namespace Tesztek
         [Fact] public void TiltottCella() { Futtato.Futtat("VizsgalatTeszt.TiltottCellaEset"); }
         public static void TiltottCellaEset()
         {
-            Intezmeny();
+            Lapok(30000, 3);
             Ertek("a03t15", 3, 3, "o17", 5);
             Vizsgalatok v = new Vizsgalatok(30000, 3, "a03t39", null);
             Assert.True(v.TiltottMezoEllenorzes(v));
@@ -294,7 +276,7 @@ namespace Tesztek
         [Fact] public void SzamitottMezok() { Futtato.Futtat("VizsgalatTeszt.SzamitottMezokEset"); }
         public static void SzamitottMezokEset()
         {
-            Intezmeny();
+            Lapok(30000, 3);
             DataTable dt = new DB().ListaStrSql("SELECT * FROM a03t16 WHERE l_id=3 ORDER BY s_id");
             dt.Rows[0]["o01"] = 4;
             dt.Rows[0]["o02"] = 2;
