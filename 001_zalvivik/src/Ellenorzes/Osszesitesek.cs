@@ -68,7 +68,7 @@ namespace zalvivik.Ellenorzes
             frm_TblFolyamatok folyamat = new frm_TblFolyamatok(FolyParam, false);
             MuveletVege += new EventHandler(folyamat.frm_TblFolyamatok_folyVege);
             MuveletMegszakadt += new EventHandler(folyamat.frm_TblFolyamatok_folyVege);
-            bgMuvelet.Start();
+            folyamat.Shown += delegate { folyamat.BeginInvoke(new System.Windows.Forms.MethodInvoker(bgMuvelet.Start)); }; // Mono: a szál üzenetablakait a később induló modális ciklus letiltaná
             folyamat.ShowDialog();
             tizesHataroloBeallit(true);
         }
