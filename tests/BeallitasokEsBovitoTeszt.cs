@@ -1,6 +1,5 @@
 extern alias bovito;
 using System;
-using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.IO;
@@ -84,19 +83,26 @@ namespace Tesztek
             }
         }
 
-        // Segítség / Felhasználói kézikönyv: Mono hands no document to the desktop. Its shell start
-        // finds the shipped PDF beside the program (the backslash of the path is mapped) and, as the
-        // file is no program, fails with "Access denied" (5); a missing file would give 2.
+        // Segítség / Felhasználói kézikönyv: the PDF beside the program goes to xdg-open (here the
+        // script tests/Kezikonyv/xdg-open, copied beside the case and first on its PATH, writes
+        // down its argument), and the program goes on.
         [Fact]
         public void Kezikonyv()
         {
             Futtato.Futtat("BeallitasokEsBovitoTeszt.KezikonyvEset", mappa =>
-                File.Copy(Path.Combine(Utvonalak.Bin, "kézikönyv_2008.pdf"), Path.Combine(mappa, "kézikönyv_2008.pdf")));
+            {
+                File.Copy(Path.Combine(Utvonalak.Bin, "kézikönyv_2008.pdf"), Path.Combine(mappa, "kézikönyv_2008.pdf"));
+                Directory.CreateDirectory(Path.Combine(mappa, "Kezikonyv"));
+                File.Copy(Path.Combine(Utvonalak.Gyoker, "tests", "Kezikonyv", "xdg-open"), Path.Combine(mappa, "Kezikonyv", "xdg-open"));
+            });
         }
         public static void KezikonyvEset()
         {
-            Win32Exception e = Assert.Throws<Win32Exception>(() => Kattint(new frm_Fomenu(), "mnuFelhasznaloi_Click"));
-            Assert.Equal(5, e.NativeErrorCode);
+            Environment.SetEnvironmentVariable("PATH", Path.Combine(Application.StartupPath, "Kezikonyv") + ":" + Environment.GetEnvironmentVariable("PATH"));
+            Kattint(new frm_Fomenu(), "mnuFelhasznaloi_Click");
+            string irott = Path.Combine(Application.StartupPath, "xdg-open.txt");
+            for (int i = 0; i < 100 && !File.Exists(irott); i++) System.Threading.Thread.Sleep(100);
+            Assert.Equal(Path.Combine(Application.StartupPath, "kézikönyv_2008.pdf") + "\n", File.ReadAllText(irott));
         }
 
         private static string Frissit(params DialogResult[] valasz)

@@ -1893,6 +1893,7 @@ namespace zalvivik
           // through the shell with the program associated to PDFs.
           string filename = Altalanos.PrgHely + "\\kézikönyv_2008.pdf";
           ProcessStartInfo pi = new ProcessStartInfo(filename);
+          if (Environment.OSVersion.Platform == PlatformID.Unix) pi = new ProcessStartInfo("xdg-open", "\"" + filename.Replace('\\', '/') + "\""); // Mono: a dokumentumot a shell nem adja át a PDF-nézőnek, az xdg-open igen
           System.Diagnostics.Process.Start(pi);
         }
 
