@@ -281,7 +281,7 @@ namespace Tesztek
                 Assert.Contains("A nyomtatás befejeződött.", u.Mind);
             }
             Assert.Equal(Egyben("prt_sta1int", "om_azonosito: FI 62576", "intezmeny_azonosito: 003-00-00",
-                "az_adatszolgaltatas_datuma: 2008.10.15", "int_nev: Debreceni Egyetem", "rovid_nev: Debreceni Egyetem",
+                "az_adatszolgaltatas_datuma: 2008.10.15", "int_nev: Debreceni Egyetem", "rovid_nev: DE",
                 "a01g02c01: Dr. Kovács János", "a01g02c02:", "a01g02c03: 52/412-060", "a01g02c04: Nagy Éva",
                 "a01g02c05:", "a01g02c06: 52/412-061"), Egyben(Pdf(tol, "prt_sta1int")));
         }

@@ -22,7 +22,7 @@ namespace zalvivik.Nyomtatas
                 rptSta1Int.SetParameterValue("az_adatszolgaltatas_datuma", Altalanos.StrAdatSzolgDatuma);
 
                 rptSta1Int.SetParameterValue("int_nev", tblSta.IntTorzs.Nev);
-                rptSta1Int.SetParameterValue("rovid_nev", tblSta.IntTorzs.Nev);
+                rptSta1Int.SetParameterValue("rovid_nev", tblSta.IntTorzs.Rovid_nev);
         
                 rptSta1Int.SetParameterValue("a01g02c01", tblSta.TblAdatok.Rows[0]["a01g02c01"].ToString());
                 rptSta1Int.SetParameterValue("a01g02c02", tblSta.TblAdatok.Rows[0]["a01g02c02"].ToString());
