@@ -241,9 +241,9 @@ namespace zalvivik
 
         public static bool AdatlapBeszuras(int lapTipKod, int intkod, int kapcsolat, int int_Azon, int tagTipus)
         {
+            Komponensek.DB adatb = new Komponensek.DB();
             try
             {
-                Komponensek.DB adatb = new Komponensek.DB();
                 //Uj lapID lekerdezese
                 int ujLapId = Altalanos.Konv_int(adatb.SkalarErtek("ne_LajstromMaxLapID")) + 1;
                 Komponensek.ParameterLista par = new Komponensek.ParameterLista();
@@ -363,6 +363,7 @@ namespace zalvivik
             }
             catch (Exception ex)
             {
+                adatb.CloseConn();
                 Uzen.Hiba(ex.Message);
                 return false;
             }
@@ -516,12 +517,15 @@ namespace zalvivik
                 if (lajstromunion.Rows.Count > 0)
                 {
                     int kapcs1 = Altalanos.Konv_int(lajstromunion.Rows[0]["l_id"]);
-                    AgTorles(intkod, kapcs1, false);
-                    AgTorles(intkod, lapkod, hibaJelMod);
+                    if (!AgTorles(intkod, kapcs1, false))
+                    {
+                        return false;
+                    }
+                    return AgTorles(intkod, lapkod, hibaJelMod);
                 }
-                else
+                else if (!AdatlapTorles(intkod, lapkod, false, hibaJelMod))
                 {
-                    AdatlapTorles(intkod, lapkod, false, hibaJelMod);
+                    return false;
                 }
                 return true;
             }
