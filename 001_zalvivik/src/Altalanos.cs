@@ -269,7 +269,7 @@ namespace zalvivik
         {
             foreach (Form frm in ((frm_Fomenu)fomenu).MdiChildren)
             {
-                if (frm.Name == urlapNev)
+                if (UrlapNevKereso(frm) == urlapNev)
                 {
                     return frm;
                 }
