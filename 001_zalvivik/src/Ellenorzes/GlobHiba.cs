@@ -158,7 +158,7 @@ namespace zalvivik.Ellenorzes
             string vl=vizsgaltLapok;
             int pos = 0;
 
-            if (vl.Length == 1) vl += ","; else
+            if (vl.Length <= 1) vl += ","; else
                 if (vl.Substring(vl.Length - 2, 1) != ",") vl += ",";
 
             string[] toks = vl.Split(",".ToCharArray());
