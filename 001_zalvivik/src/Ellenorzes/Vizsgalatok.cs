@@ -234,7 +234,8 @@ namespace zalvivik.Ellenorzes
                         return "A szám csak egész lehet.";
                     else
                         return "Túl sok tizedes jegy (Max:" + maxtizedesekSzama.ToString() + ")";
-            if (szamString.Length - (tizedesJelPos + 1) > maxtizedesekSzama)
+            if (szamString.Length - (tizedesJelPos + 1) > maxtizedesekSzama &&
+                szamString.Substring(tizedesJelPos + 1 + maxtizedesekSzama).Replace("0", "").Length > 0)
                 return "Túl sok tizedes jegy (Max:" + maxtizedesekSzama.ToString() + ")";
             return string.Empty;
         }
@@ -346,7 +347,7 @@ namespace zalvivik.Ellenorzes
                     break;
                 case 11://float
                     string sFloat = Altalanos.Konv_string(ertek).ToString();
-                    sFloat = szamJegyTorlo(sFloat, true, false);
+                    sFloat = szamJegyTorlo(sFloat, true, true);
                     if (sFloat.Length != 0)
                     { uzenet = "Nem megfelelő karakter! "; break; }
                     uzenet = SzamVizsgalo(Altalanos.Konv_string(ertek), 2);
@@ -413,12 +414,15 @@ namespace zalvivik.Ellenorzes
                 fomenu.HibaListaBezaras();
                 frm_VizsgFolyamat xx = new frm_VizsgFolyamat(intid, lapid, fomenu);
                 xx.ShowDialog(fomenu);
-                if (xx.Vizsgalat.Hibatlan)
+                bool hibatlan = xx.Vizsgalat.Hibatlan;
+                bool megszakitas = xx.Vizsgalat.Megszakitas;
+                xx.Dispose();
+                if (hibatlan)
                 {
                     Uzen.Info("A vizsgálat nem talált hibát.");
                     return true;
                 }
-                else if (!xx.Vizsgalat.Megszakitas)
+                else if (!megszakitas)
                 {
                     fomenu.mnuHibaLista_Click(null, null);
                     Uzen.Info("A vizsgálat hibákat talált.");
