@@ -64,8 +64,8 @@ namespace zalvivik.HallgatoiAdatok {
                                                     { " AND ", "-1", " OR "},				
                                                 { " OR ", "-1", " AND "},				
                                                 { "=", "-1", "<>"},
-                                                { "<", "-1", ">"},
-                                                { ">", "-1", "<"}
+                                                { "<", "-1", ">="},
+                                                { ">", "-1", "<="}
                                             };
             for (int i = 0; i < opTomb.GetLength(0); i++)
                 opTomb[i, 1] = felt.IndexOf(opTomb[i, 0], start).ToString();
@@ -140,11 +140,15 @@ namespace zalvivik.HallgatoiAdatok {
                     FolyParam.LapSorszam=rekordDB.ToString() + "/"+fajlTabla.Rows.Count.ToString();
                     db.Futtat("ne_"+tablaNev+"_Import", paramLista, true);
                 }
-                db.CloseConn();
             }
             catch (Exception exc)
             {
                 Uzen.Hiba(exc.Message);
+                hibaUzenet += exc.Message + Environment.NewLine;
+            }
+            finally
+            {
+                db.CloseConn();
             }
         }
         
@@ -200,6 +204,7 @@ namespace zalvivik.HallgatoiAdatok {
             string sql = string.Empty;
             string hiba = string.Empty;
             bool vanHiba = false;
+            hibaUzenet = string.Empty;
             try
             {
                 DataTable dt;
@@ -375,18 +380,19 @@ namespace zalvivik.HallgatoiAdatok {
                 if (vanHiba)
                 {
                     hibaUzenet = hiba;
-                    this.MuveletVege(null,null);
                 }
                 else
                 {
                     FolyParam.FolyamatLeiras="Hallgatói adatok importálása";
                     TablaFeltoltes("Hallgatok", db, dbHallg);
-                    TablaFeltoltes("HallgatoVegzettsegek", db, dbHallg);
+                    if (hibaUzenet == string.Empty)
+                        TablaFeltoltes("HallgatoVegzettsegek", db, dbHallg);
                 }
             }
             catch (Exception exc)
             {
                 Uzen.Hiba(exc.Message);
+                hibaUzenet = exc.Message;
             }
             this.MuveletVege(null,null);
         }
