@@ -114,7 +114,7 @@ namespace zalvivik.HallgatoiAdatok
                     DataTable tablaDt = null;
 
                     // sql parancs előkészítése
-                    sqlstr = "select l_id from ne_Hallgatoi_FrissithetoLapok order by l_id" + s_lap;
+                    sqlstr = "select l_id from ne_Hallgatoi_FrissithetoLapok" + s_lap + " order by l_id";
                     DataTable l_idDt = db.ListaStrSql(sqlstr);
                     // Adatlap-azonosítok ciklikus lekérdezése
                     foreach (DataRow L_drw in l_idDt.Rows)
