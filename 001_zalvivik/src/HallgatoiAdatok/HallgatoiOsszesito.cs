@@ -237,14 +237,18 @@ namespace zalvivik.HallgatoiAdatok
             DataTable adat;
             string strSQL;
             int ujID = 0;
+            int sorsz = 0;
+            string szuro = "";     //frissitendő lap
+            if (lapkod > 0) szuro = " WHERE l_id=" + lapkod;
             if (!TablaUrit("a04t02", db))      //true - ha sikerült ürítés, így csak annak lekérdezését engedem
             {
-                adat = db.ListaStrSql("SELECT * FROM ne_Hallgatoi_a04t02");
+                adat = db.ListaStrSql("SELECT * FROM ne_Hallgatoi_a04t02" + szuro);
 
                 foreach (DataRow dr in adat.Rows)
                 {
+                    sorsz++;
                     ujID = UjSorID("a04t02", db, (int)dr["l_id"]);
-                    folyParam.TablaNev = "a04t02 (" + ujID + "/" + adat.Rows.Count + ")";
+                    folyParam.TablaNev = "a04t02 (" + sorsz + "/" + adat.Rows.Count + ")";
                     strSQL = "INSERT INTO a04t02 (int_id,l_id,s_id,o01,o02,o03,o04,o05,o06,o07,";
                     strSQL += "o08,o09,o10,o11,o12,o13,o14) VALUES (";
                     strSQL += intkod + ",";
@@ -279,9 +283,11 @@ namespace zalvivik.HallgatoiAdatok
             DataTable adat;
             string strSQL;
             int ujID = 0;
+            string szuro = "";     //frissitendő lap
+            if (lapkod > 0) szuro = " WHERE l_id=" + lapkod;
             if (!TablaUrit("a04t03", db))      //true - ha sikerült ürítés, így csak annak lekérdezését engedem
             {
-                adat = db.ListaStrSql("SELECT * FROM ne_Hallgatoi_a04t03");
+                adat = db.ListaStrSql("SELECT * FROM ne_Hallgatoi_a04t03" + szuro);
 
                 foreach (DataRow dr in adat.Rows)
                 {
@@ -323,9 +329,11 @@ namespace zalvivik.HallgatoiAdatok
             DataTable adat;
             string strSQL;
             int ujID = 0;
+            string szuro = "";     //frissitendő lap
+            if (lapkod > 0) szuro = " WHERE l_id=" + lapkod;
             if (!TablaUrit("a04t10", db))      //true - ha sikerült ürítés, így csak annak lekérdezését engedem
             {
-                adat = db.ListaStrSql("SELECT * FROM ne_Hallgatoi_a04t10");
+                adat = db.ListaStrSql("SELECT * FROM ne_Hallgatoi_a04t10" + szuro);
 
                 foreach (DataRow dr in adat.Rows)
                 {
@@ -434,9 +442,11 @@ namespace zalvivik.HallgatoiAdatok
             DataTable adat;
             string strSQL;
             int ujID = 0;
+            string szuro = "";     //frissitendő lap
+            if (lapkod > 0) szuro = " WHERE l_id=" + lapkod;
             if (!TablaUrit("a04t40", db))      //true - ha sikerült ürítés, így csak annak lekérdezését engedem
             {
-                adat = db.ListaStrSql("SELECT * FROM ne_Hallgatoi_a04t40");
+                adat = db.ListaStrSql("SELECT * FROM ne_Hallgatoi_a04t40" + szuro);
 
                 foreach (DataRow dr in adat.Rows)
                 {
@@ -476,9 +486,11 @@ namespace zalvivik.HallgatoiAdatok
             DataTable adat;
             string strSQL;
             int ujID = 0;
+            string szuro = "";     //frissitendő lap
+            if (lapkod > 0) szuro = " WHERE l_id=" + lapkod;
             if (!TablaUrit("a04t41", db))      //true - ha sikerült ürítés, így csak annak lekérdezését engedem
             {
-                adat = db.ListaStrSql("SELECT * FROM ne_Hallgatoi_a04t41");
+                adat = db.ListaStrSql("SELECT * FROM ne_Hallgatoi_a04t41" + szuro);
 
                 foreach (DataRow dr in adat.Rows)
                 {
