@@ -1143,6 +1143,11 @@ namespace zalvivik.HallgatoiAdatok
 
         private void frm_Hallgatoi_Load(object sender, System.EventArgs e)
         {
+            if (_adatok == null || _adatok.Rows.Count == 0)
+            {
+                Close();
+                return;
+            }
             try
             {
                 Tablak.Intezmeny kepzesIntezm = new zalvivik.Tablak.Intezmeny(Altalanos.Konv_int(_adatok.Rows[0]["KepzHelyAzon"]));
@@ -1292,6 +1297,7 @@ namespace zalvivik.HallgatoiAdatok
             frm_Hallgatoi_Szak frmUj = new frm_Hallgatoi_Szak(dt, _cellaTipusok);
             frmUj.AdatAtadas += new SubFormBezarasEsemenyKezelo(AdatAtvetel);
             frmUj.ShowDialog(this.MdiParent);
+            frmUj.Dispose();
 
         }
 
@@ -1301,6 +1307,7 @@ namespace zalvivik.HallgatoiAdatok
             frm_Hallgatoi_Egyeb frmUj = new frm_Hallgatoi_Egyeb(dt, _cellaTipusok);
             frmUj.AdatAtadas += new SubFormBezarasEsemenyKezelo(AdatAtvetel);
             frmUj.ShowDialog(this.MdiParent);
+            frmUj.Dispose();
         }
 
         private void AdatAtvetel(object sender, DataTable dt)
