@@ -1381,6 +1381,7 @@ namespace zalvivik.HallgatoiAdatok {
                     cbx_Szak_KepzesTipus.Ertek = 1;
                 }
             }
+            talalatok.Dispose();
         }
 
         private void btn_Szak2_Click(object sender, System.EventArgs e) {
@@ -1391,6 +1392,7 @@ namespace zalvivik.HallgatoiAdatok {
                 _adatok.Rows[0]["szak2_TanarSzak"] = _szak2.TanarSzakTri = talalatok.Szak.TanarSzakTri;
                 cbx_Szak_KepzesTipus.Enabled = true;
             }
+            talalatok.Dispose();
         }
 
         private void btn_Szak1_Urit_Click(object sender, System.EventArgs e) {
@@ -1454,6 +1456,7 @@ namespace zalvivik.HallgatoiAdatok {
             if(lapvalaszto.DialogResult == System.Windows.Forms.DialogResult.OK) {
                 _adatok.Rows[0]["TagozatAzon"] = _tagozat1.TipusKod = lapvalaszto.Azonosito;
             }
+            lapvalaszto.Dispose();
         }
 
         private void btn_Tagozat2_Click(object sender, System.EventArgs e) {
@@ -1462,6 +1465,7 @@ namespace zalvivik.HallgatoiAdatok {
             if(lapvalaszto.DialogResult == System.Windows.Forms.DialogResult.OK) {
                 _adatok.Rows[0]["szak2_TagozatAzon"] = _tagozat2.TipusKod = lapvalaszto.Azonosito;
             }
+            lapvalaszto.Dispose();
         }
 
         private void btn_Tagozat1_Urit_Click(object sender, System.EventArgs e) {
@@ -1539,6 +1543,7 @@ namespace zalvivik.HallgatoiAdatok {
             if(talalatok.DialogResult == System.Windows.Forms.DialogResult.OK) {
                 _adatok.Rows[0]["tud_AgKod"] = _tud1.SzakKod = talalatok.Szak.SzakKod;
             }
+            talalatok.Dispose();
         }
 
         private void btn_Tud_Urit_Click(object sender, System.EventArgs e) {
