@@ -971,6 +971,12 @@ namespace zalvivik.HallgatoiAdatok
 
 		private void frm_Hallgatoi_Vegzettseg_Load(object sender, System.EventArgs e)
 		{
+			if(_adatok==null || _adatok.Rows.Count==0)
+			{
+				this.Close();
+				return;
+			}
+
 			try
 			{
 				zalvivik.Tablak.Intezmeny intezmeny=new zalvivik.Tablak.Intezmeny(Altalanos.Konv_int(_adatok.Rows[0]["KepzHelyAzon"]));
@@ -1108,6 +1114,7 @@ namespace zalvivik.HallgatoiAdatok
 				else
 					HonositottUrit("vegz1_Honositott",cbx_Vegz1_Honositott);
 			}
+			szak.Dispose();
 		}
 
 		private void btn_Vegz2_Click(object sender, System.EventArgs e)
@@ -1125,6 +1132,7 @@ namespace zalvivik.HallgatoiAdatok
 				else
 					HonositottUrit("vegz2_Honositott",cbx_Vegz2_Honositott);
 			}
+			szak.Dispose();
 		}
 
 		private void btn_Vegz1_Urit_Click(object sender, System.EventArgs e)
@@ -1181,6 +1189,7 @@ namespace zalvivik.HallgatoiAdatok
 
 			if(tagozat.DialogResult==DialogResult.OK)
 				_adatok.Rows[0]["vegz1_TagozatAzon"]=_tagozat1.TipusKod=tagozat.Azonosito;
+			tagozat.Dispose();
 		}
 
 		private void btn_Tagozat2_Click(object sender, System.EventArgs e)
@@ -1190,6 +1199,7 @@ namespace zalvivik.HallgatoiAdatok
 
 			if(tagozat.DialogResult==DialogResult.OK)
 				_adatok.Rows[0]["vegz2_TagozatAzon"]=_tagozat2.TipusKod=tagozat.Azonosito;
+			tagozat.Dispose();
 		}
 
 		private void btn_Tagozat1_Urit_Click(object sender, System.EventArgs e)
