@@ -71,7 +71,7 @@ namespace zalvivik.Komponensek
         public bool MinuszJel
         {
             get { return this.minuszJel; }
-            set { this.minuszJel = value; ; }
+            set { this.minuszJel = value; this.Feltolt(); }
         }
 
         /// <summary>
@@ -421,8 +421,11 @@ namespace zalvivik.Komponensek
                     sX = sz / 2 - e.Graphics.MeasureString(this.Text, aktFont).Width / 2;
                     break;
             }
-            e.Graphics.DrawString(this.Text, aktFont, new System.Drawing.SolidBrush(ForeColor),
+            e.Graphics.DrawString(this.Text, aktFont, kefeFeL,
                sX, sY);
+            ceruza.Dispose();
+            kefeFeL.Dispose();
+            kefeHatter.Dispose();
         }
     }
     #endregion
