@@ -48,12 +48,15 @@ namespace zalvivik.Komponensek
             myRijndael.BlockSize = 256;
             myRijndael.KeySize = 256;
 
-            ICryptoTransform transform = myRijndael.CreateEncryptor(mykey, myIV);
-            MemoryStream eStream = new MemoryStream();
-            CryptoStream cStream = new CryptoStream(eStream, transform, CryptoStreamMode.Write);
-            cStream.Write(plainByte, 0, plainByte.Length);
-            cStream.FlushFinalBlock();
-            return (eStream.ToArray());
+            using (myRijndael)
+            using (ICryptoTransform transform = myRijndael.CreateEncryptor(mykey, myIV))
+            using (MemoryStream eStream = new MemoryStream())
+            using (CryptoStream cStream = new CryptoStream(eStream, transform, CryptoStreamMode.Write))
+            {
+                cStream.Write(plainByte, 0, plainByte.Length);
+                cStream.FlushFinalBlock();
+                return (eStream.ToArray());
+            }
         }
 
         /// <summary>
@@ -65,8 +68,10 @@ namespace zalvivik.Komponensek
         /// <returns>A titkosított string</returns>
         public static string strEncrypt(string kodolando, string kulcs, string vektor)
         {
-            UnicodeEncoding OneByte = new UnicodeEncoding();
-            return (OneByte.GetString(Encrypt(kodolando, kulcs, vektor)));
+            byte[] titkos = Encrypt(kodolando, kulcs, vektor);
+            char[] karakterek = new char[titkos.Length / 2];
+            Buffer.BlockCopy(titkos, 0, karakterek, 0, titkos.Length);
+            return new string(karakterek);
         }
         /// <summary>
         /// Dekodolja a máshol escrypt-elt, bájttömbbé titkosított stringet
@@ -105,13 +110,15 @@ namespace zalvivik.Komponensek
             myRijndael.KeySize = 256;
 
             // Titkosítók létrehozása
-            ICryptoTransform transform = myRijndael.CreateDecryptor(mykey, myIV);
-            MemoryStream eStream = new MemoryStream(dekodolando);
-            CryptoStream cStream = new CryptoStream(eStream, transform, CryptoStreamMode.Read);
-            StreamReader cReader = new StreamReader(cStream);
-
-            // Visszafejtés
-            cStream.Read(plainByte, 0, plainByte.Length);
+            using (myRijndael)
+            using (ICryptoTransform transform = myRijndael.CreateDecryptor(mykey, myIV))
+            using (MemoryStream eStream = new MemoryStream(dekodolando))
+            using (CryptoStream cStream = new CryptoStream(eStream, transform, CryptoStreamMode.Read))
+            using (StreamReader cReader = new StreamReader(cStream))
+            {
+                // Visszafejtés
+                cStream.Read(plainByte, 0, plainByte.Length);
+            }
 
             // bájtok stinggé alakítása
             string dekodolt = OneByte.GetString(plainByte);
@@ -128,8 +135,9 @@ namespace zalvivik.Komponensek
         /// <returns></returns>
         public static string Decrypt(string dekodolando, string kulcs, string vektor)
         {
-            UnicodeEncoding OneByte = new UnicodeEncoding();
-            return Decrypt(OneByte.GetBytes(dekodolando), kulcs, vektor);
+            byte[] titkos = new byte[dekodolando.Length * 2];
+            Buffer.BlockCopy(dekodolando.ToCharArray(), 0, titkos, 0, titkos.Length);
+            return Decrypt(titkos, kulcs, vektor);
 
         }
 
