@@ -560,6 +560,7 @@ namespace zalvivik.Komponensek
 			catch (Exception E)
 			{
 				Uzen.Hiba(E.Message);
+				throw;
 			}
 			finally
 			{
