@@ -250,11 +250,17 @@ namespace zalvivik.Komponensek
 		public void Futtat(string tarolEljaras)
 		{
 			OpenConn();
-			//Létrehozunk egy parancsot (bejegyzését a tárolt eljárásnak), paraméterek nélkül:
-			OleDbCommand parancs = this.ParancsEpito(tarolEljaras, null);
-			//lefuttatjuk:
-			parancs.ExecuteNonQuery();
-			CloseConn();
+			try
+			{
+				//Létrehozunk egy parancsot (bejegyzését a tárolt eljárásnak), paraméterek nélkül:
+				OleDbCommand parancs = this.ParancsEpito(tarolEljaras, null);
+				//lefuttatjuk:
+				parancs.ExecuteNonQuery();
+			}
+			finally
+			{
+				CloseConn();
+			}
 		}
 
 		/// <summary>
