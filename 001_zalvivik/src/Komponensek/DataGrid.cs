@@ -32,6 +32,8 @@ namespace zalvivik.Komponensek
             Brush foreBrush,
             bool alignToRight)
         {
+            Brush eredetiHatter = backBrush;
+            Brush eredetiFelirat = foreBrush;
             try
             {
                 object value = this.GetColumnValueAtRow(source, rowNum);
@@ -59,6 +61,8 @@ namespace zalvivik.Komponensek
             {
                 base.Paint(g, bounds, source, rowNum,
                            backBrush, foreBrush, alignToRight);
+                if (backBrush != eredetiHatter) backBrush.Dispose();
+                if (foreBrush != eredetiFelirat) foreBrush.Dispose();
             }
         }
 
@@ -159,6 +163,8 @@ namespace zalvivik.Komponensek
             Brush foreBrush,
             bool alignToRight)
         {
+            Brush eredetiHatter = backBrush;
+            Brush eredetiFelirat = foreBrush;
             try
             {
                 object value = this.GetColumnValueAtRow(source, rowNum);
@@ -194,6 +200,8 @@ namespace zalvivik.Komponensek
 
                     if (rowNum == source.Position && rowNum >= sorokSzama - 1)
                     {
+                        backBrush.Dispose();
+                        foreBrush.Dispose();
                         backBrush = new SolidBrush(PrgParameterek.Szin_GridAktSorHatter);
                         foreBrush = new SolidBrush(PrgParameterek.Szin_GridAktSorFelirat);
                     }
@@ -207,6 +215,8 @@ namespace zalvivik.Komponensek
             {
                 base.Paint(g, bounds, source, rowNum,
                            backBrush, foreBrush, alignToRight);
+                if (backBrush != eredetiHatter) backBrush.Dispose();
+                if (foreBrush != eredetiFelirat) foreBrush.Dispose();
             }
         }
 
