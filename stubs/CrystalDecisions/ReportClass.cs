@@ -2,6 +2,7 @@
  * Stand-in for the report engine's ReportClass (not rebuilt here). The project's report classes
  * prt_* derive from it; it keeps the parameters and the data handed to it and prints, through a
  * PrintDocument on the default printer, the report's name, its parameters and every row of its data.
+ * Close and Dispose let them go.
  */
 using System;
 using System.Collections.Generic;
@@ -11,7 +12,7 @@ using System.Drawing.Printing;
 
 namespace CrystalDecisions.CrystalReports.Engine
 {
-	public class ReportClass
+	public class ReportClass : IDisposable
 	{
 		private readonly List<KeyValuePair<string, object>> parameterek = new List<KeyValuePair<string, object>>();
 		private DataTable adatok;
@@ -51,6 +52,18 @@ namespace CrystalDecisions.CrystalReports.Engine
 			sorIndex = 0;
 			pd.PrintPage += Oldal;
 			pd.Print();
+		}
+
+		public virtual void Close()
+		{
+			parameterek.Clear();
+			adatok = null;
+			sorok = null;
+		}
+
+		public void Dispose()
+		{
+			Close();
 		}
 
 		private void Oldal(object sender, PrintPageEventArgs e)

@@ -23,11 +23,13 @@ namespace zalvivik.Nyomtatas
                 string strSQL = "select * from ne_HibaListaNyomtatas";
                 Intezmeny intez = new Intezmeny(intkod);
                 DataTable tablaAdatok=adatb.ListaStrSql(strSQL);
-                prt_hibalista rep = new prt_hibalista();
-                rep.SetParameterValue("int_id", intez.FormazottAzonosito);
+                using (prt_hibalista rep = new prt_hibalista())
+                {
+                    rep.SetParameterValue("int_id", intez.FormazottAzonosito);
 
-                rep.SetDataSource(tablaAdatok);
-                rep.PrintToPrinter(1, false, 0, 0);
+                    rep.SetDataSource(tablaAdatok);
+                    rep.PrintToPrinter(1, false, 0, 0);
+                }
                 return true;
             }
             catch (Exception ex)
@@ -56,9 +58,11 @@ namespace zalvivik.Nyomtatas
                     if ((string)tablaAdatok.Rows[i]["Felirat"] == (string)tablaAdatok.Rows[i]["TeljesFelirat"])
                         tablaAdatok.Rows.RemoveAt(i--);
                 }               
-                prt_roviditesek rep = new prt_roviditesek();
-                rep.SetDataSource(tablaAdatok);
-                rep.PrintToPrinter(1, false, 0, 0);
+                using (prt_roviditesek rep = new prt_roviditesek())
+                {
+                    rep.SetDataSource(tablaAdatok);
+                    rep.PrintToPrinter(1, false, 0, 0);
+                }
                 return true;
             }
             catch (Exception ex)
@@ -80,11 +84,13 @@ namespace zalvivik.Nyomtatas
                 string strSQL = "select * from  lajstrom_report";
                 DataTable tablaAdatok = adatb.ListaStrSql(strSQL);
 
-                prt_lajstrom rep = new prt_lajstrom();
-                rep.SetDataSource(tablaAdatok);
-                rep.SetParameterValue("int_id", intez.FormazottAzonosito);
-                rep.SetParameterValue("int_nev", intez.Nev);
-                rep.PrintToPrinter(1, false, 0, 0);
+                using (prt_lajstrom rep = new prt_lajstrom())
+                {
+                    rep.SetDataSource(tablaAdatok);
+                    rep.SetParameterValue("int_id", intez.FormazottAzonosito);
+                    rep.SetParameterValue("int_nev", intez.Nev);
+                    rep.PrintToPrinter(1, false, 0, 0);
+                }
                 return true;
             }
             catch (Exception ex)
@@ -132,92 +138,112 @@ namespace zalvivik.Nyomtatas
                 {
                     case "a04t01":
                         {
-                            prt_a04t01 rep = new prt_a04t01();
-                            rep.SetDataSource(tablaAdatok);
-                            Intezmeny intez = new Intezmeny(intkod);
-                            rep.SetParameterValue("int_adatok", "[ " + intez.FormazottAzonosito + " ] - [ Lap: " + lapkod + " ] - [" + intez.Nev + " ]");
-                            rep.PrintToPrinter(1, false, 0, 0);
+                            using (prt_a04t01 rep = new prt_a04t01())
+                            {
+                                rep.SetDataSource(tablaAdatok);
+                                Intezmeny intez = new Intezmeny(intkod);
+                                rep.SetParameterValue("int_adatok", "[ " + intez.FormazottAzonosito + " ] - [ Lap: " + lapkod + " ] - [" + intez.Nev + " ]");
+                                rep.PrintToPrinter(1, false, 0, 0);
+                            }
                             break;
                         }
                     case "a04t02":
                         {
-                            prt_a04t02 rep = new prt_a04t02();
-                            rep.SetDataSource(tablaAdatok);
-                            Intezmeny intez = new Intezmeny(intkod);
-                            rep.SetParameterValue("int_adatok", "[ " + intez.FormazottAzonosito + " ] - [ Lap: " + lapkod + " ] - [" + intez.Nev + " ]");
-                            rep.PrintToPrinter(1, false, 0, 0);
+                            using (prt_a04t02 rep = new prt_a04t02())
+                            {
+                                rep.SetDataSource(tablaAdatok);
+                                Intezmeny intez = new Intezmeny(intkod);
+                                rep.SetParameterValue("int_adatok", "[ " + intez.FormazottAzonosito + " ] - [ Lap: " + lapkod + " ] - [" + intez.Nev + " ]");
+                                rep.PrintToPrinter(1, false, 0, 0);
+                            }
                             break;
                         }
                     case "a03t17":
                         {
-                            prt_a03t17 rep = new prt_a03t17();                            
-                            rep.SetDataSource(tablaAdatok);
-                            Intezmeny intez = new Intezmeny(intkod);
-                            rep.SetParameterValue("int_adatok", "[ " + intez.FormazottAzonosito + " ] - [ Lap: " + lapkod + " ] - [" + intez.Nev + " ]");
-                            rep.PrintToPrinter(1, false, 0, 0);
+                            using (prt_a03t17 rep = new prt_a03t17())
+                            {
+                                rep.SetDataSource(tablaAdatok);
+                                Intezmeny intez = new Intezmeny(intkod);
+                                rep.SetParameterValue("int_adatok", "[ " + intez.FormazottAzonosito + " ] - [ Lap: " + lapkod + " ] - [" + intez.Nev + " ]");
+                                rep.PrintToPrinter(1, false, 0, 0);
+                            }
                             break;
                         }
                     case "a03t19":
                         {
-                            prt_a03t19 rep = new prt_a03t19();
-                            rep.SetDataSource(tablaAdatok);
-                            Intezmeny intez = new Intezmeny(intkod);
-                            rep.SetParameterValue("int_adatok", "[ " + intez.FormazottAzonosito + " ] - [ Lap: " + lapkod + " ] - [" + intez.Nev + " ]");
-                            rep.PrintToPrinter(1, false, 0, 0);
+                            using (prt_a03t19 rep = new prt_a03t19())
+                            {
+                                rep.SetDataSource(tablaAdatok);
+                                Intezmeny intez = new Intezmeny(intkod);
+                                rep.SetParameterValue("int_adatok", "[ " + intez.FormazottAzonosito + " ] - [ Lap: " + lapkod + " ] - [" + intez.Nev + " ]");
+                                rep.PrintToPrinter(1, false, 0, 0);
+                            }
                             break;
                         }
                     case "a03t20":
                         {
-                            prt_a03t20 rep = new prt_a03t20();
-                            rep.SetDataSource(tablaAdatok);
-                            Intezmeny intez = new Intezmeny(intkod);
-                            rep.SetParameterValue("int_adatok", "[ " + intez.FormazottAzonosito + " ] - [ Lap: " + lapkod + " ] - [" + intez.Nev + " ]");
-                            rep.PrintToPrinter(1, false, 0, 0);
+                            using (prt_a03t20 rep = new prt_a03t20())
+                            {
+                                rep.SetDataSource(tablaAdatok);
+                                Intezmeny intez = new Intezmeny(intkod);
+                                rep.SetParameterValue("int_adatok", "[ " + intez.FormazottAzonosito + " ] - [ Lap: " + lapkod + " ] - [" + intez.Nev + " ]");
+                                rep.PrintToPrinter(1, false, 0, 0);
+                            }
                             break;
                         } 
                     case "a04t03":
                         {
-                            prt_a04t03 rep = new prt_a04t03();
-                            rep.SetDataSource(tablaAdatok);
-                            Intezmeny intez = new Intezmeny(intkod);
-                            rep.SetParameterValue("int_adatok", "[ " + intez.FormazottAzonosito + " ] - [ Lap: " + lapkod + " ] - [" + intez.Nev + " ]");
-                            rep.PrintToPrinter(1, false, 0, 0);
+                            using (prt_a04t03 rep = new prt_a04t03())
+                            {
+                                rep.SetDataSource(tablaAdatok);
+                                Intezmeny intez = new Intezmeny(intkod);
+                                rep.SetParameterValue("int_adatok", "[ " + intez.FormazottAzonosito + " ] - [ Lap: " + lapkod + " ] - [" + intez.Nev + " ]");
+                                rep.PrintToPrinter(1, false, 0, 0);
+                            }
                             break;
                         }                    
                     case "a04t10":
                         {
-                            prt_a04t10 rep = new prt_a04t10();
-                            rep.SetDataSource(tablaAdatok);
-                            Intezmeny intez = new Intezmeny(intkod);
-                            rep.SetParameterValue("int_adatok", "[ " + intez.FormazottAzonosito + " ] - [ Lap: " + lapkod + " ] - [" + intez.Nev + " ]");
-                            rep.PrintToPrinter(1, false, 0, 0);
+                            using (prt_a04t10 rep = new prt_a04t10())
+                            {
+                                rep.SetDataSource(tablaAdatok);
+                                Intezmeny intez = new Intezmeny(intkod);
+                                rep.SetParameterValue("int_adatok", "[ " + intez.FormazottAzonosito + " ] - [ Lap: " + lapkod + " ] - [" + intez.Nev + " ]");
+                                rep.PrintToPrinter(1, false, 0, 0);
+                            }
                             break;                            
                         }                    
                     case "a04t13":
                         {
-                            prt_a04t13 rep = new prt_a04t13();
-                            rep.SetDataSource(tablaAdatok);
-                            Intezmeny intez = new Intezmeny(intkod);
-                            rep.SetParameterValue("int_adatok", "[ " + intez.FormazottAzonosito + " ] - [ Lap: " + lapkod + " ] - [" + intez.Nev + " ]");
-                            rep.PrintToPrinter(1, false, 0, 0);
+                            using (prt_a04t13 rep = new prt_a04t13())
+                            {
+                                rep.SetDataSource(tablaAdatok);
+                                Intezmeny intez = new Intezmeny(intkod);
+                                rep.SetParameterValue("int_adatok", "[ " + intez.FormazottAzonosito + " ] - [ Lap: " + lapkod + " ] - [" + intez.Nev + " ]");
+                                rep.PrintToPrinter(1, false, 0, 0);
+                            }
                             break;
                         }
                     case "a04t40":
                         {
-                            prt_a04t40 rep = new prt_a04t40();
-                            rep.SetDataSource(tablaAdatok);
-                            Intezmeny intez = new Intezmeny(intkod);
-                            rep.SetParameterValue("int_adatok", "[ " + intez.FormazottAzonosito + " ] - [ Lap: " + lapkod + " ] - [" + intez.Nev + " ]");
-                            rep.PrintToPrinter(1, false, 0, 0);
+                            using (prt_a04t40 rep = new prt_a04t40())
+                            {
+                                rep.SetDataSource(tablaAdatok);
+                                Intezmeny intez = new Intezmeny(intkod);
+                                rep.SetParameterValue("int_adatok", "[ " + intez.FormazottAzonosito + " ] - [ Lap: " + lapkod + " ] - [" + intez.Nev + " ]");
+                                rep.PrintToPrinter(1, false, 0, 0);
+                            }
                             break;
                         }
                     case "a04t41":
                         {
-                            prt_a04t41 rep = new prt_a04t41();
-                            rep.SetDataSource(tablaAdatok);
-                            Intezmeny intez = new Intezmeny(intkod);
-                            rep.SetParameterValue("int_adatok", "[ " + intez.FormazottAzonosito + " ] - [ Lap: " + lapkod + " ] - [" + intez.Nev + " ]");
-                            rep.PrintToPrinter(1, false, 0, 0);
+                            using (prt_a04t41 rep = new prt_a04t41())
+                            {
+                                rep.SetDataSource(tablaAdatok);
+                                Intezmeny intez = new Intezmeny(intkod);
+                                rep.SetParameterValue("int_adatok", "[ " + intez.FormazottAzonosito + " ] - [ Lap: " + lapkod + " ] - [" + intez.Nev + " ]");
+                                rep.PrintToPrinter(1, false, 0, 0);
+                            }
                             break;
                         }                        
                     default:
