@@ -319,6 +319,7 @@ namespace zalvivik.Nyomtatas
                 tbx_LapTipNev.Ertek = frm.LapTipNev.ToString();
                 tbx_IntNev.Ertek = frm.IntNev.ToString();
             }
+            frm.Dispose();
         }
 
         private void tbx_l_id_TextChanged(object sender, System.EventArgs e)
