@@ -10,9 +10,10 @@ namespace zalvivik.Nyomtatas
 
         public static Boolean PrintSta1Int(Sta1Adatok tblSta)
         {
+            prt_sta1int rptSta1Int = null;
             try
             {
-                prt_sta1int rptSta1Int = new prt_sta1int();
+                rptSta1Int = new prt_sta1int();
                 String AdatSzolgDatum = Altalanos.StrAdatSzolgDatuma;
                 rptSta1Int.SetParameterValue("om_azonosito", tblSta.IntTorzs.Azonosito_OM.ToString());
                 
@@ -40,13 +41,22 @@ namespace zalvivik.Nyomtatas
                 Uzen.Hiba(hiba.Message);
                 return false;
             }
+            finally
+            {
+                if (rptSta1Int != null)
+                {
+                    rptSta1Int.Close();
+                    rptSta1Int.Dispose();
+                }
+            }
         }
 
         public static Boolean PrintSta2Kar(Sta2Adatok tblSta)
         {
+            prt_sta2kar rptSta2Kar = null;
             try
             {
-                prt_sta2kar rptSta2Kar = new prt_sta2kar();
+                rptSta2Kar = new prt_sta2kar();
 
 
                 rptSta2Kar.SetParameterValue("l_id", tblSta.L_id);
@@ -75,13 +85,18 @@ namespace zalvivik.Nyomtatas
                 Uzen.Hiba(hiba.Message);
                 return false;
             }
+            finally
+            {
+                if (rptSta2Kar != null) rptSta2Kar.Dispose();
+            }
         }
         // 3-as sta nyomtatás
         public static Boolean PrintSta3Kep(Sta3Adatok tblSta)
         {
+            prt_sta3kep rptSta3Kep = null;
             try
             {
-                prt_sta3kep rptSta3Kep = new prt_sta3kep();
+                rptSta3Kep = new prt_sta3kep();
 
                 rptSta3Kep.SetParameterValue("l_id", tblSta.L_id);
 
@@ -122,14 +137,19 @@ namespace zalvivik.Nyomtatas
                 Uzen.Hiba(hiba.Message);
                 return false;
             }
+            finally
+            {
+                if (rptSta3Kep != null) rptSta3Kep.Dispose();
+            }
 
         }
         // 4-es sta nyomtatás tagkategória
         public static Boolean PrintSta4Tag(Sta4Adatok tblSta)
         {
+            prt_sta4tag rptSta4Tag = null;
             try
             {
-                prt_sta4tag rptSta4Tag = new prt_sta4tag();
+                rptSta4Tag = new prt_sta4tag();
 
                 rptSta4Tag.SetParameterValue("l_id", tblSta.L_id);
 
@@ -157,13 +177,18 @@ namespace zalvivik.Nyomtatas
                 Uzen.Hiba(hiba.Message);
                 return false;
             }
+            finally
+            {
+                if (rptSta4Tag != null) rptSta4Tag.Dispose();
+            }
         }
         // 4-es sta nyomtatás tagkategória oklevelesek
         public static Boolean PrintSta4TagOkl(Sta4OklAdatok tblSta)
         {
+            prt_sta4tagokl rptSta4Tagokl = null;
             try
             {
-                prt_sta4tagokl rptSta4Tagokl = new prt_sta4tagokl();
+                rptSta4Tagokl = new prt_sta4tagokl();
 
                 rptSta4Tagokl.SetParameterValue("l_id", tblSta.L_id);
 
@@ -190,6 +215,10 @@ namespace zalvivik.Nyomtatas
             {
                 Uzen.Hiba(hiba.Message);
                 return false;
+            }
+            finally
+            {
+                if (rptSta4Tagokl != null) rptSta4Tagokl.Dispose();
             }
         }
     }
