@@ -132,10 +132,12 @@ namespace zalvivik
             get { return Color.White; }
         }
 
+        private static Color szin_CellaIdeiglTiltott = Color.LightGray;
+
         public static Color Szin_CellaIdeiglTiltott
         {
-            get { return Color.LightGray; }
-            set { Adatfeltoltes(); adatTabla.Rows[0]["szin_CellaTiltott"] = SzinToHexaString(value); }
+            get { return szin_CellaIdeiglTiltott; }
+            set { szin_CellaIdeiglTiltott = value; }
         }
 
         public static Color Szin_CellaIdeiglTiltottFelirat
