@@ -71,6 +71,7 @@ namespace zalvivik.Tablak
             catch (Exception ex)
             {
                 Uzen.Hiba(ex.Message);
+                throw;
             }
         }
 
