@@ -179,7 +179,7 @@ namespace zalvivik.Tablak
 
         void tblAdatok_ColumnChanging(object sender, DataColumnChangeEventArgs e)
         {
-            if (!e.ProposedValue.Equals(Altalanos.Konv_string(e.Row[e.Column])))
+            if (Convert.ToString(e.ProposedValue) != Convert.ToString(e.Row[e.Column]))
                 AdatModosult = true;
         }
 
@@ -471,7 +471,7 @@ namespace zalvivik.Tablak
 
         void tblAdatok_ColumnChanging(object sender, DataColumnChangeEventArgs e)
         {
-            if (!e.ProposedValue.Equals(Altalanos.Konv_string(e.Row[e.Column])))
+            if (Convert.ToString(e.ProposedValue) != Convert.ToString(e.Row[e.Column]))
                 AdatModosult = true;
         }
 
