@@ -169,6 +169,7 @@ namespace zalvivik.Tablak
             catch (Exception ex)
                 {
                 Uzen.Hiba(ex.Message);
+                throw;
                 }
             }
         /// <summary>
