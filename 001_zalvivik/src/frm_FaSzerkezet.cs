@@ -111,6 +111,7 @@ namespace zalvivik
 				tp_AdatlapFa=new ToolTip();
 				tp_AdatlapFa.InitialDelay=Altalanos.ToolTipKesleltetes;
 				tp_AdatlapFa.ReshowDelay=0;
+				tv_Adatlapok.MouseMove+=new System.Windows.Forms.MouseEventHandler(this.tv_Adatlapok_MouseMove);
 				
 				AdatlapFaFeltoltes(dt);
 			}
@@ -141,7 +142,15 @@ namespace zalvivik
 				}
 				else 
 				{
-					NodeKereso((int)Sor["kapcs1"],tv_Adatlapok.Nodes).Nodes.Add(tn);
+					AdatlapNode szulo=NodeKereso((int)Sor["kapcs1"],tv_Adatlapok.Nodes);
+					if (szulo!=null) 
+					{
+						szulo.Nodes.Add(tn);
+					}
+					else 
+					{
+						tv_Adatlapok.Nodes.Add(tn);
+					}
 				}
 
 			}
