@@ -110,6 +110,11 @@ namespace zalvivik
 		/// </summary>
 		public Tablak.tbl_FixTabla Tabla = null;
 
+		/// <summary>
+		/// Owner whose Closing event is hooked in the constructor; the hook is removed in Dispose.
+		/// </summary>
+		private Form kulsoUrlap = null;
+
 		#region Konstruktor és Dispose
 
 		/// <summary>
@@ -124,6 +129,7 @@ namespace zalvivik
             //esemény hozzáadása a kívülről induló bezáráshoz
             //(kiíráshoz,mentéshez...)
             urlap.Closing+=new CancelEventHandler(this.OnClosing_Kulso);
+            kulsoUrlap = urlap;
 		}
 
 		/// <summary>
@@ -143,6 +149,11 @@ namespace zalvivik
 		{
 			if( disposing )
 			{
+				if (kulsoUrlap != null)
+				{
+					kulsoUrlap.Closing -= new CancelEventHandler(this.OnClosing_Kulso);
+					kulsoUrlap = null;
+				}
 				if(components != null)
 				{
 					components.Dispose();
@@ -812,16 +823,16 @@ namespace zalvivik
 				//functionban szereplő CurrentCell kezdeményezi majd azt.
 				if (funct == "f")
 				{
-					// The candidate is aktSor + (KezdoSor - 1) + lepesSzam*i. With KezdoSor 1,
+					// The candidate is aktSor + lepesSzam*i. With KezdoSor 1,
 					// aktSor 4 and a downward move, the first candidate is row 5, then 6, and so
 					// on.
-					ii = aktSor + (Tabla.KezdoSor - 1) + (lepesSzam * i);
+					ii = aktSor + (lepesSzam * i);
 					// Leaving the row range KezdoSor-1 to Sorok-1 ends the search.
 					Ok = (ii >= Tabla.KezdoSor - 1 && ii <= Tabla.Sorok - 1);
 				}
 				else
 				{
-					iii = aktOszlop + (Tabla.KezdoOszlop - 1) + (lepesSzam * i);
+					iii = aktOszlop + (lepesSzam * i);
 					// The column candidate uses the same bounds check against KezdoOszlop-1 to
 					// Oszlopok-1.
 					Ok = (iii >= Tabla.KezdoOszlop - 1 && iii <= Tabla.Oszlopok - 1);
@@ -845,14 +856,14 @@ namespace zalvivik
 			{
 				// When an enabled cell is found, the cursor jumps straight over the locked cells
 				// to it.
-				dgrd_adat.CurrentCell = new DataGridCell(ii, iii);
+				dgrd_adat.CurrentCell = new DataGridCell(ii - (Tabla.KezdoSor - 1), iii - (Tabla.KezdoOszlop - 1));
 			}
 				//ha nem talált akkor ott marad ahol volt
 			else
 			{
 				// When no enabled cell is found before the edge, the cursor returns to the stored
 				// oldSor and oldOszlop.
-				dgrd_adat.CurrentCell = new DataGridCell(oldSor, oldOszlop);
+				dgrd_adat.CurrentCell = new DataGridCell(oldSor - (Tabla.KezdoSor - 1), oldOszlop - (Tabla.KezdoOszlop - 1));
 			}
 		}
 
@@ -1123,8 +1134,8 @@ namespace zalvivik
 						fejLabel.OsszevonasY = egyesitesSor;
 						break;
                     case 2:
-                        if (intgridOszlop + egyesitesOszlop == this.oldalGridOszlopokSzama) kitoltesOszlop = 0;
-                        if (gridSor + egyesitesSor == Tabla.Sorok) kitoltesSor = 0;
+                        if (intgridOszlop + egyesitesOszlop == this.fej2GridOszlopokSzama) kitoltesOszlop = 0;
+                        if (gridSor + egyesitesSor == this.fej2GridSorokSzama) kitoltesSor = 0;
                         fejLabel.Parent = this.pnl_fej2;
                         fejLabel.Left = intgridOszlop * oldalGridOszlopSzelesseg;
                         fejLabel.Top = gridSor * fejGridSorMagassag;
@@ -1296,9 +1307,9 @@ namespace zalvivik
 			for(int i=Tabla.KezdoOszlop;i<=Tabla.Oszlopok;i++)
 			{
 				mezoInfok = new MezoInfo[gridMagassag];
-				for (int j=Tabla.KezdoSor;j <= gridMagassag;j++)
+				for (int j=Tabla.KezdoSor;j <= Tabla.Sorok;j++)
 				{
-					mezoInfok[j-1] = Tabla.MezoTipusok[j-1,i-1];
+					mezoInfok[j-Tabla.KezdoSor] = Tabla.MezoTipusok[j-1,i-1];
 				}
 
 				oszl = new FixTablaOszlop(mezoInfok, Tabla.IrasVedett);
@@ -1408,9 +1419,11 @@ namespace zalvivik
 					// TblAdatok; without them the last typed figure would not be saved.
 					this.Validate();
 					this.BindingContext[Tabla.TblAdatok].EndCurrentEdit();
-					Tabla.AdatMentes();
-					if (PrgParameterek.AutoVizsgalat) TablaEllenorzes();
-					((frm_Fomenu)this.MdiParent).LajstromFrissites(false);
+					if (Tabla.AdatMentes())
+					{
+						if (PrgParameterek.AutoVizsgalat) TablaEllenorzes();
+						((frm_Fomenu)this.MdiParent).LajstromFrissites(false);
+					}
 				}
 			}
 			catch (Exception err)
@@ -1627,6 +1640,7 @@ namespace zalvivik
 			{
                 Uzen.Figyelmeztet("A vizsgálat megszakítva.");
 			}
+			vizsg.Dispose();
 		}
 		#endregion
 
