@@ -147,6 +147,7 @@ namespace zalvivik
             Tabla = new tbl_GumiTabla(TablaNev, intkod, lapkod);
             // Bezáró esemény regisztrálása
             urlap.Closing += new CancelEventHandler(this.OnClosing_Kulso);
+            this.Closed += delegate(object s, EventArgs ev) { urlap.Closing -= new CancelEventHandler(this.OnClosing_Kulso); };
         }
 
         ///<summary>
@@ -1520,6 +1521,7 @@ namespace zalvivik
                     Uzen.Info("A vizsgálat hibákat talált.");
                 }
             }
+            vezerloForm.Dispose();
         }
         #endregion
     }
