@@ -635,7 +635,7 @@ namespace zalvivik
                 {
                     Int32 int_idSor = Altalanos.Konv_int(dgrd_Adatlapok.AktSor["int_id"]);
                     Int32 l_idSor = 0;
-                    bool felfele = (dgrd_Adatlapok.CurrentCell.ColumnNumber == 6);
+                    bool felfele = oszlopVizsgalat && (dgrd_Adatlapok.CurrentCell.ColumnNumber == 6);
                     if (!felfele)
                     {
                         l_idSor = Altalanos.Konv_int(dgrd_Adatlapok.AktSor["l_id"]);
@@ -834,6 +834,7 @@ namespace zalvivik
                     ujAdatlap = new frm_IntValaszto(1, this, (frm_Fomenu)this.MdiParent);
                 }
                 ujAdatlap.ShowDialog(this.MdiParent);
+                ujAdatlap.Dispose();
             }
             catch (Exception hiba)
             {
