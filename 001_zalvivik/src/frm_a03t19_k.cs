@@ -853,6 +853,8 @@ namespace zalvivik
 		{
 			((frm_Fomenu)Owner).HibaListaBezaras();
 			Ellenorzes.frm_VizsgFolyamat eff=new Ellenorzes.frm_VizsgFolyamat(int_id, l_id, Nev, Owner);
+			try
+			{
 			eff.ShowDialog(this);
 			if(eff.Vizsgalat.Hibatlan){Uzen.Info("A vizsgálat nem talált hibát."); return;}
 			if(!eff.Vizsgalat.Megszakitas)
@@ -864,6 +866,11 @@ namespace zalvivik
 				}
 			}
 			else Uzen.Figyelmeztet("A vizsgálat megszakítva.");
+			}
+			finally
+			{
+				eff.Dispose();
+			}
 
 		}
 		#endregion // Ellenorzes
