@@ -605,6 +605,7 @@ namespace zalvivik
 					Uzen.Figyelmeztet("A vizsgálat megszakítva.");
 				}
 			}
+			fv.Dispose();
 		}
 
 		/// <summary>
