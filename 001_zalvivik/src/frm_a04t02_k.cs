@@ -527,6 +527,7 @@ namespace zalvivik
             this.cbx_o03.ReadOnly = false;
             this.cbx_o03.Size = new System.Drawing.Size(160, 21);
             this.cbx_o03.TabIndex = 42;
+            this.cbx_o03.TextChanged += new System.EventHandler(this.chk_o03_CheckedChanged);
             // 
             // groupBox8
             // 
