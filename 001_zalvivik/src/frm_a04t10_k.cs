@@ -479,6 +479,7 @@ namespace zalvivik
             }
             else
                 Uzen.Figyelmeztet("A vizsgálat megszakítva.");
+            FrmTablaVizsgFolyamat.Dispose();
         }
 
         #endregion
