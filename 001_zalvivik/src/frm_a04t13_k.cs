@@ -1257,10 +1257,10 @@ namespace zalvivik
                     DialogResult = DialogResult.OK;
                     Close();
                 }
-                else
+                else if (chk_1es2ugyanaz.Ertek)
                     SorUrites_s2(false);
             }
-            else
+            else if (chk_1es2ugyanaz.Ertek)
                 SorUrites_s2(false);
 
         }
@@ -1279,6 +1279,7 @@ namespace zalvivik
                     s1o05EngedelyezettChanged(null, null);
                 
             }
+            szakForm.Dispose();
 
         }
 
@@ -1294,6 +1295,7 @@ namespace zalvivik
                     s2o05EngedelyezettChanged(null, null);
                
             }
+            szakForm.Dispose();
 
         }
 
@@ -1416,7 +1418,7 @@ namespace zalvivik
 
 
                
-                if (s_id == 0)
+                if (s_id <= 0)
                     db.Futtat("ne_a04t13_UjSor", parLista);                
                 else
                     db.Futtat("ne_a04t13_Modosit", parLista);
@@ -1450,7 +1452,7 @@ namespace zalvivik
                     parLista.Add("p16", Altalanos.Konv_int(tbx_s2o13.Ertek));
                     parLista.Add("p17", sorSzam1);
 
-                    if (s_id == 0)
+                    if (s_id <= 0)
                         db.Futtat("ne_a04t13_UjSor", parLista);
                     else
                         db.Futtat("ne_a04t13_Modosit", parLista);
@@ -1488,7 +1490,8 @@ namespace zalvivik
         public void TablaEllenorzes()
         {
             ((frm_Fomenu)Owner).HibaListaBezaras();
-            frm_VizsgFolyamat vizsgalatForm = new frm_VizsgFolyamat(int_id, l_id, this.Nev, Owner);
+            using (frm_VizsgFolyamat vizsgalatForm = new frm_VizsgFolyamat(int_id, l_id, this.Nev, Owner))
+            {
 			vizsgalatForm.ShowDialog(this);
 
 			if (vizsgalatForm.Vizsgalat.Hibatlan)
@@ -1511,6 +1514,7 @@ namespace zalvivik
             }
             else
                 Uzen.Figyelmeztet("A vizsgálat megszakítva.");
+            }
                 
         }
 
