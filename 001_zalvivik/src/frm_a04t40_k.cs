@@ -107,7 +107,7 @@ namespace zalvivik
         }
 
         /// <summary>
-        /// Designer layout: only the eleven text boxes and the two buttons get event handlers, and
+        /// Designer layout: only the eleven text boxes, the country list and the two buttons get event handlers, and
         /// tbx_o10 is read-only because its value is computed.
         /// </summary>
         private void InitializeComponent()
@@ -168,6 +168,7 @@ namespace zalvivik
             this.cbx_o01.Size = new System.Drawing.Size(184, 21);
             this.cbx_o01.TabIndex = 2;
             this.cbx_o01.Text = "cbx_o01";
+            this.cbx_o01.TextChanged += new System.EventHandler(this.cbx_o01_TextChanged);
             // 
             // lbl_Alap1
             // 
