@@ -935,7 +935,7 @@ namespace zalvivik {
 			}
 			e.Cancel = !bOK;
 			base.OnClosing(e);
-			e.Cancel = (Altalanos.GyerekUrlapNyitva(Tabla.Int_id, Tabla.L_id, (frm_Fomenu)this.MdiParent));
+			e.Cancel = e.Cancel || (Altalanos.GyerekUrlapNyitva(Tabla.Int_id, Tabla.L_id, (frm_Fomenu)this.MdiParent));
 		}
 
 		private void UrlapFormazas() {
