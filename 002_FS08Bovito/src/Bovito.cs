@@ -169,7 +169,7 @@ namespace FS08_Bovito
 					szakok.Add(new Szak(2406, 2406, "s", "választási szakértő", "", 2, 2406, "választási szakértő"));
 
 
-					szuLista.Add(new HDef("0113", "a04t01", "a04t01", "26,27", "", "SELECT ''0106'' AS ID, a04t01.int_id, a04t01.l_id AS lapok, ''(1,''+CStr([a04t01].[s_id])+'',*y*)'' AS bal, '''' AS valami,''(1,''+CStr([a04t01].[s_id])+'',15)'' AS jobb FROM a04t01 WHERE ((a04t01.o*yy*)>(a04t01.o15))", false, true, "Hiba! BAL értéke legfeljebb JOBB értéke legyen!", 4));
+					szuLista.Add(new HDef("0113", "a04t01", "a04t01", "26,27", "", "SELECT ''0113'' AS ID, a04t01.int_id, a04t01.l_id AS lapok, ''(1,''+CStr([a04t01].[s_id])+'',*y*)'' AS bal, '''' AS valami,''(1,''+CStr([a04t01].[s_id])+'',15)'' AS jobb FROM a04t01 WHERE ((a04t01.o*yy*)>(a04t01.o15))", false, true, "Hiba! BAL értéke legfeljebb JOBB értéke legyen!", 4));
 
 
 
