@@ -87,7 +87,11 @@ namespace FS08_Bovito
 			System.Text.UnicodeEncoding ue=new UnicodeEncoding();	
 			// Every two cipher bytes become one UTF-16 character, so a 32-byte result is a
 			// 16-character string.
-			return ue.GetString(Encrypt(kodolando,kulcs,vektor));				
+			byte[] titkos=Encrypt(kodolando,kulcs,vektor);
+			char[] karakterek=new char[titkos.Length/2];
+			for (int i=0;i<karakterek.Length;i++)
+				karakterek[i]=(char)(titkos[2*i]|(titkos[2*i+1]<<8));
+			return new string(karakterek);				
 		}
 
 		/// <summary>
@@ -150,7 +154,13 @@ namespace FS08_Bovito
 		{			
 			System.Text.UnicodeEncoding ue=new UnicodeEncoding();			
 			// Expects text made by strEncrypt, whose UTF-16 bytes are the ciphertext.
-			return Decrypt(ue.GetBytes(dekodolando),kulcs,vektor);				
+			byte[] titkos=new byte[dekodolando.Length*2];
+			for (int i=0;i<dekodolando.Length;i++)
+			{
+				titkos[2*i]=(byte)dekodolando[i];
+				titkos[2*i+1]=(byte)(dekodolando[i]>>8);
+			}
+			return Decrypt(titkos,kulcs,vektor);				
 		}
 	}
 }
