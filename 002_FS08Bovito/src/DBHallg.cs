@@ -122,9 +122,15 @@ namespace FS08_Bovito
 		public void FuttatStrSql(string StrSql) 
 		{
 			OpenConn();
-			OleDbCommand cmd = new OleDbCommand(StrSql, conn, tran);
-			cmd.ExecuteNonQuery();
-			CloseConn(); 
+			try
+			{
+				OleDbCommand cmd = new OleDbCommand(StrSql, conn, tran);
+				cmd.ExecuteNonQuery();
+			}
+			finally
+			{
+				CloseConn(); 
+			}
 		}
 		/// <summary>
 		/// Alapszintű futtatás, a másodlagos <paramref name="folyKapcsolat" /> paraméter
