@@ -1087,6 +1087,7 @@ namespace zalvivik
                         frm_a03t17.StartPosition = FormStartPosition.CenterParent;
                         frm_a03t17.ShowDialog(this);
                         sikerult = frm_a03t17.DialogResult == DialogResult.OK;
+                        frm_a03t17.Dispose();
                         break;
                     // AK
                     case "a03t20" :
@@ -1094,6 +1095,7 @@ namespace zalvivik
                         frm_a03t20.StartPosition = FormStartPosition.CenterParent;
                         frm_a03t20.ShowDialog(this);
                         sikerult = frm_a03t20.DialogResult == DialogResult.OK;
+                        frm_a03t20.Dispose();
                         break;
                     // LSZ
                     case "a03t19" :
@@ -1101,6 +1103,7 @@ namespace zalvivik
                         frm_a03t19.StartPosition = FormStartPosition.CenterParent;
                         frm_a03t19.ShowDialog(this);
                         sikerult = frm_a03t19.DialogResult == DialogResult.OK;
+                        frm_a03t19.Dispose();
                         break;
                     //HK
                     case "a04t01" :
@@ -1108,6 +1111,7 @@ namespace zalvivik
                         frm_a04t01.StartPosition = FormStartPosition.CenterParent;
                         frm_a04t01.ShowDialog(this);
                         sikerult = frm_a04t01.DialogResult == DialogResult.OK;
+                        frm_a04t01.Dispose();
                         break;
                     //GK
                     case "a04t02" :
@@ -1115,6 +1119,7 @@ namespace zalvivik
                         frm_a04t02.StartPosition = FormStartPosition.CenterParent;
                         frm_a04t02.ShowDialog(this);
                         sikerult = frm_a04t02.DialogResult == DialogResult.OK;
+                        frm_a04t02.Dispose();
                         break;
                     //LI
                     case "a04t03" :
@@ -1122,6 +1127,7 @@ namespace zalvivik
                         frm_a04t03.StartPosition = FormStartPosition.CenterParent;
                         frm_a04t03.ShowDialog(this);
                         sikerult = frm_a04t03.DialogResult == DialogResult.OK;
+                        frm_a04t03.Dispose();
                         break;
                     //LBA
                     case "a04t10" :
@@ -1129,6 +1135,7 @@ namespace zalvivik
                         frm_a04t10.StartPosition = FormStartPosition.CenterParent;
                         frm_a04t10.ShowDialog(this);
                         sikerult = frm_a04t10.DialogResult == DialogResult.OK;
+                        frm_a04t10.Dispose();
                         break;
                     //TFT
                     case "a04t13" :
@@ -1136,6 +1143,7 @@ namespace zalvivik
                         frm_a04t13.StartPosition = FormStartPosition.CenterParent;
                         frm_a04t13.ShowDialog(this);
                         sikerult = frm_a04t13.DialogResult == DialogResult.OK;
+                        frm_a04t13.Dispose();
                         break;
                     //ALL
                     case "a04t40" :
@@ -1143,12 +1151,14 @@ namespace zalvivik
                         frm_a04t40.StartPosition = FormStartPosition.CenterParent;
                         frm_a04t40.ShowDialog(this);
                         sikerult = frm_a04t40.DialogResult == DialogResult.OK;
+                        frm_a04t40.Dispose();
                         break;
                     case "a04t41" :
                         frm_a04t41_k frm_a04t41 = new frm_a04t41_k(Tabla.Int_id, Tabla.L_id, akt);
                         frm_a04t41.StartPosition = FormStartPosition.CenterParent;
                         frm_a04t41.ShowDialog(this);
                         sikerult = frm_a04t41.DialogResult == DialogResult.OK;
+                        frm_a04t41.Dispose();
                         break;
                 }
                 if (sikerult)
@@ -1205,6 +1215,7 @@ namespace zalvivik
                         frm_a03t17.StartPosition = FormStartPosition.CenterParent;
                         frm_a03t17.ShowDialog(this);
                         sikerult = frm_a03t17.DialogResult == DialogResult.OK;
+                        frm_a03t17.Dispose();
                         break;
                     // AK
                     case "a03t20" :
@@ -1212,6 +1223,7 @@ namespace zalvivik
                         frm_a03t20.StartPosition = FormStartPosition.CenterParent;
                         frm_a03t20.ShowDialog(this);
                         sikerult = frm_a03t20.DialogResult == DialogResult.OK;
+                        frm_a03t20.Dispose();
                         break;
                     // LSZ
                     case "a03t19" :
@@ -1219,6 +1231,7 @@ namespace zalvivik
                         frm_a03t19.StartPosition = FormStartPosition.CenterParent;
                         frm_a03t19.ShowDialog(this);
                         sikerult = frm_a03t19.DialogResult == DialogResult.OK;
+                        frm_a03t19.Dispose();
                         break;
                     // HK  
                     case "a04t01" :
@@ -1226,6 +1239,7 @@ namespace zalvivik
                         frm_a04t01.StartPosition = FormStartPosition.CenterParent;
                         frm_a04t01.ShowDialog(this);
                         sikerult = frm_a04t01.DialogResult == DialogResult.OK;
+                        frm_a04t01.Dispose();
                         break;
                     // GK  
                     case "a04t02" :
@@ -1233,6 +1247,7 @@ namespace zalvivik
                         frm_a04t02.StartPosition = FormStartPosition.CenterParent;
                         frm_a04t02.ShowDialog(this);
                         sikerult = frm_a04t02.DialogResult == DialogResult.OK;
+                        frm_a04t02.Dispose();
                         break;
                     // LI  
                     case "a04t03" :
@@ -1240,6 +1255,7 @@ namespace zalvivik
                         frm_a04t03.StartPosition = FormStartPosition.CenterParent;
                         frm_a04t03.ShowDialog(this);
                         sikerult = frm_a04t03.DialogResult == DialogResult.OK;
+                        frm_a04t03.Dispose();
                         break;
                     // LBA  
                     case "a04t10" :
@@ -1247,6 +1263,7 @@ namespace zalvivik
                         frm_a04t10.StartPosition = FormStartPosition.CenterParent;
                         frm_a04t10.ShowDialog(this);
                         sikerult = frm_a04t10.DialogResult == DialogResult.OK;
+                        frm_a04t10.Dispose();
                         break;
                     // TFT  
                     case "a04t13" :
@@ -1254,6 +1271,7 @@ namespace zalvivik
                         frm_a04t13.StartPosition = FormStartPosition.CenterParent;
                         frm_a04t13.ShowDialog(this);
                         sikerult = frm_a04t13.DialogResult == DialogResult.OK;
+                        frm_a04t13.Dispose();
                         break;
                     // ALL.  
                     case "a04t40" :
@@ -1261,6 +1279,7 @@ namespace zalvivik
                         frm_a04t40.StartPosition = FormStartPosition.CenterParent;
                         frm_a04t40.ShowDialog(this);
                         sikerult = frm_a04t40.DialogResult == DialogResult.OK;
+                        frm_a04t40.Dispose();
                         break;
                     // RES
                     case "a04t41" :
@@ -1268,6 +1287,7 @@ namespace zalvivik
                         frm_a04t41.StartPosition = FormStartPosition.CenterParent;
                         frm_a04t41.ShowDialog(this);
                         sikerult = frm_a04t41.DialogResult == DialogResult.OK;
+                        frm_a04t41.Dispose();
                         break;
                 }
                 if (sikerult)

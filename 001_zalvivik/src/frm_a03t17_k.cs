@@ -672,6 +672,7 @@ namespace zalvivik
                     Uzen.Figyelmeztet("A vizsgálat megszakítva.");
                 }
             }
+            frm_vizsg_alap.Dispose();
         }
 
         /// <summary>

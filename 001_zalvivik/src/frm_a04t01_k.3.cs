@@ -413,6 +413,7 @@ namespace zalvivik
                     Uzen.Figyelmeztet("A vizsgálat megszakítva.");
                 }
             }
+            frm.Dispose();
         }
 
 

@@ -829,6 +829,7 @@ namespace zalvivik
                     Uzen.Figyelmeztet("A vizsgálat megszakítva.");
                 }
             }
+            frmVizsgalat.Dispose();
         }
 
         /// <summary>

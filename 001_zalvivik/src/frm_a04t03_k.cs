@@ -840,6 +840,7 @@ namespace zalvivik
                 }
                 else { Uzen.Figyelmeztet("A vizsgálat megszakítva."); }
             }
+            vizsg.Dispose();
         }
         #endregion
 

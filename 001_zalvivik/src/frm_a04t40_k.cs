@@ -730,6 +730,7 @@ namespace zalvivik
                     Uzen.Figyelmeztet("A vizsgálat megszakítva.");
                 }
             }
+            ell.Dispose();
         }
 
 

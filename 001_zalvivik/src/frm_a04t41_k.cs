@@ -754,6 +754,7 @@ namespace zalvivik
                     Uzen.Figyelmeztet("A vizsgálat megszakítva.");
                 }
             }
+            hibaVizsg.Dispose();
         }
 
         #endregion
