@@ -353,8 +353,8 @@ namespace Tesztek
             Assert.Equal("sta3kep (lap:5)", fomenu.ActiveMdiChild.Text);
         }
 
-        // Closing a sheet with unsaved changes: Mégse keeps the window and the edit, Igen saves
-        // and closes; a sheet closed without changes asks nothing.
+        // Closing a sheet with unsaved changes: Mégse keeps the window and the edit (sta4tagokl
+        // too), Igen saves and closes; a sheet closed without changes asks nothing.
         [Fact] public void BezarasMentessel() { Futtato.Futtat("RegiszterTeszt.BezarasMentesselEset"); }
         public static void BezarasMentesselEset()
         {
@@ -374,6 +374,11 @@ namespace Tesztek
                 lap.Close();
             Assert.True(lap.IsDisposed);
             Assert.Equal("Szabó Anna", Lista("SELECT a01g02c04 FROM sta1int"));
+            frm_sta4tagokl okl = (frm_sta4tagokl)Lap(fomenu, 7);
+            okl.Tabla.AdatModosult = true;
+            using (Uzenetek u = new Uzenetek(DialogResult.Cancel))
+                okl.Close();
+            Assert.False(okl.IsDisposed);
             using (Uzenetek u = new Uzenetek())
             {
                 lap = Lap(fomenu, 6);

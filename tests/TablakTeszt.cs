@@ -427,6 +427,8 @@ namespace Tesztek
             Assert.Equal("(sz) Az értéknek 0 és 9999999 közé kell esnie.", Vizsgalatok.MezoEllenorzes(szam, -5));
             string tj = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
             Assert.Equal("(sz) Túl sok tizedes jegy (Max:2)", Vizsgalatok.MezoEllenorzes(szam, "1" + tj + "555"));
+            Assert.Equal("", Vizsgalatok.MezoEllenorzes(szam, "1" + tj + "500"));
+            Assert.Equal("", Vizsgalatok.MezoEllenorzes(new MezoInfo(true, false, 11, 0, 9999999, "f"), "12" + tj + "5"));
             Assert.Equal("(k) A mező kitöltése kötelező.", Vizsgalatok.MezoEllenorzes(new MezoInfo(true, true, 15, 0, 99999, "k"), ""));
             MezoInfo irsz = new MezoInfo(true, false, 6, 4, 4, "i");
             Assert.Equal("(i) Az irányítószám 4 számjegyből állhat!", Vizsgalatok.MezoEllenorzes(irsz, "403"));
