@@ -379,6 +379,9 @@ namespace Tesztek
             using (Uzenetek u = new Uzenetek(DialogResult.Cancel))
                 okl.Close();
             Assert.False(okl.IsDisposed);
+            using (Uzenetek u = new Uzenetek(DialogResult.No))
+                okl.Close();
+            Assert.True(okl.IsDisposed);
             using (Uzenetek u = new Uzenetek())
             {
                 lap = Lap(fomenu, 6);
