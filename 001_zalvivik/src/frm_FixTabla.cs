@@ -110,11 +110,6 @@ namespace zalvivik
 		/// </summary>
 		public Tablak.tbl_FixTabla Tabla = null;
 
-		/// <summary>
-		/// Owner whose Closing event is hooked in the constructor; the hook is removed in Dispose.
-		/// </summary>
-		private Form kulsoUrlap = null;
-
 		#region Konstruktor és Dispose
 
 		/// <summary>
@@ -129,7 +124,7 @@ namespace zalvivik
             //esemény hozzáadása a kívülről induló bezáráshoz
             //(kiíráshoz,mentéshez...)
             urlap.Closing+=new CancelEventHandler(this.OnClosing_Kulso);
-            kulsoUrlap = urlap;
+            this.Closed+=delegate(object s, EventArgs ev) { urlap.Closing-=new CancelEventHandler(this.OnClosing_Kulso); };
 		}
 
 		/// <summary>
@@ -149,11 +144,6 @@ namespace zalvivik
 		{
 			if( disposing )
 			{
-				if (kulsoUrlap != null)
-				{
-					kulsoUrlap.Closing -= new CancelEventHandler(this.OnClosing_Kulso);
-					kulsoUrlap = null;
-				}
 				if(components != null)
 				{
 					components.Dispose();

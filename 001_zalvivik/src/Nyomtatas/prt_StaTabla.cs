@@ -43,11 +43,7 @@ namespace zalvivik.Nyomtatas
             }
             finally
             {
-                if (rptSta1Int != null)
-                {
-                    rptSta1Int.Close();
-                    rptSta1Int.Dispose();
-                }
+                if (rptSta1Int != null) rptSta1Int.Dispose();
             }
         }
 
