@@ -140,6 +140,16 @@ namespace Tesztek
             }
             Assert.Equal(ido, File.GetLastWriteTimeUtc(fajl));
 
+            // a file that is no backup is refused, and the data stays
+            string valtozott = Allapot();
+            File.WriteAllText(Path.Combine(Mappa("sav"), "rossz.sav"), "nem mentés");
+            using (Uzenetek u = Valaszok())
+            {
+                Assert.False(new FileBeKi().BazisImport(Mappa("sav"), "rossz.sav", "rossz.xsd"));
+                Assert.NotEqual("", u.Mind);
+            }
+            Assert.Equal(valtozott, Allapot());
+
             using (Uzenetek u = Valaszok())
             {
                 Assert.True(new FileBeKi().BazisImport(Mappa("sav"), "S30000.sav", "S30000.xsd"));

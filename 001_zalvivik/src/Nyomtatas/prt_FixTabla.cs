@@ -35,6 +35,8 @@ namespace zalvivik.Nyomtatas
         {
             if (frm == null)
                 return;
+            this._frm = (zalvivik.frm_FixTabla)frm;
+            nagyitas=_frm.NyomtatasiNagyitas;
 
             PrintDocument pd = new PrintDocument();
             pd.BeginPrint += new PrintEventHandler(this.PrintDocument_BeginPrint);

@@ -139,8 +139,6 @@ namespace zalvivik.Tablak
             try
             {
 
-                folyParam.FolyamatLeiras = "Adattáblák inicializásása folyamatban.";
-                AdatlapMuveletek.IntezmenyTorles();
                 folyParam.FolyamatLeiras = "Adatok összegyűjtése folyamatban.";
                 DataSet inDs = new DataSet();
                 string xmlFileLetezik = eleresiUt + "\\" + fajlNevXML;
@@ -153,6 +151,8 @@ namespace zalvivik.Tablak
                 inDs.ReadXml(xtr, XmlReadMode.Auto);
                 xtr.Close();
                 fs.Close();
+                folyParam.FolyamatLeiras = "Adattáblák inicializásása folyamatban.";
+                AdatlapMuveletek.IntezmenyTorles();
 
                 folyParam.FolyamatLeiras = "Adatok betöltése folyamatban.";
                 dbClass.OpenConn();
